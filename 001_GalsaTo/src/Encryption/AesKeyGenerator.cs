@@ -1,0 +1,16 @@
+using System.Security.Cryptography;
+using System.Text;
+using Licensing;
+
+namespace GalsaTo.Encryption;
+
+public static class AesKeyGenerator
+{
+    public static void DeriveKeyAndIv(out byte[] key, out byte[] iv)
+    {
+        var fingerprint = HardwareFingerprint.GetMachineFingerprint();
+        var bytes = SHA256.HashData(Encoding.UTF8.GetBytes(fingerprint));
+        key = bytes[..32];
+        iv = bytes[16..32];
+    }
+}

@@ -1,0 +1,13 @@
+namespace GalsaTo.Forms
+{
+    public partial class LicensePasswordForm : Form
+    {
+        /// <summary>
+        /// Builds the designer layout only.
+        /// </summary>
+        public LicensePasswordForm()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace GalsaTo.Helpers.Constants;
+
+public static class VariousConstants
+{
+    public const string TiltType = "TiltType";
+}

@@ -1,0 +1,6 @@
+namespace GalsaTo.Views.Overview.Interfaces;
+
+public interface IBatchModeAware
+{
+    Task StopBatchModeAsync();
+}
