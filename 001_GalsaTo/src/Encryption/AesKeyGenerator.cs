@@ -10,7 +10,7 @@ public static class AesKeyGenerator
     {
         var fingerprint = HardwareFingerprint.GetMachineFingerprint();
         var bytes = SHA256.HashData(Encoding.UTF8.GetBytes(fingerprint));
-        key = bytes[..32];
-        iv = bytes[16..32];
+        key = bytes.Take(32).ToArray();
+        iv = bytes.Skip(16).Take(16).ToArray();
     }
 }

@@ -188,7 +188,7 @@ public partial class StartupProgressBarForm : Form
                 string response = connectionV2.ReadData(command);
 
                 string[] substring = response.Split("=");
-                string name = substring[0];
+                string name = substring[0].Trim();
 
                 if (!string.IsNullOrWhiteSpace(name))
                 {

@@ -1,12 +1,12 @@
 namespace GalsaTo.Helpers
 {
-    public class DisableComponents
+    public static class DisableComponents
     {
         /// <summary>
         /// Recurses through all nested containers. Only buttons (including check and radio boxes),
         /// combo boxes and spinners change.
         /// </summary>
-        public static void SetControlsEnabled(Control parent, bool enabled)
+        public static void SetControlsEnabled(this Control parent, bool enabled)
         {
             foreach (Control ctrl in parent.Controls)
             {

@@ -5,7 +5,7 @@ namespace GalsaTo.Helpers
     public static class ResponseValueHelper
     {
         // Method to get response value from panel based on rich text key
-        public static string GetResponse(Dictionary<string, string> dictionary, string value)
+        public static string GetResponse(this Dictionary<string, string> dictionary, string value)
         {
             // A null key, a missing key and a null stored value all give "N/A".
             if (value == null || !dictionary.TryGetValue(value, out string response))
@@ -55,7 +55,7 @@ namespace GalsaTo.Helpers
         }
 
         // Method to parse a value from the panel and update the NumericUpDown control accordingly
-        public static void SetNumericUpDownValue(NumericUpDown numericUpDown, Dictionary<string, string> dictionary, string valueKey, int? multiplier = null, int? divider = null)
+        public static void SetNumericUpDownValue(this NumericUpDown numericUpDown, Dictionary<string, string> dictionary, string valueKey, int? multiplier = null, int? divider = null)
         {
             // Only the text before the first comma is parsed. For example, "12,5" gives 12.
             var value = ConvertDecimalValue(dictionary, valueKey);

@@ -1,4 +1,4 @@
-using GalsaTo.Config;
+using Config;
 using GalsaTo.Helpers;
 using PortConnection;
 using static GalsaTo.Version.SystemTypeNames;

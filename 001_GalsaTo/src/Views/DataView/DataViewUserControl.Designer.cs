@@ -132,7 +132,6 @@ namespace GalsaTo.Views.DataView
             searchTextBox.Location = new Point(6, 69);
             searchTextBox.Margin = new Padding(3, 4, 3, 4);
             searchTextBox.Name = "searchTextBox";
-            searchTextBox.PlaceholderText = "Search...";
             searchTextBox.Size = new Size(310, 27);
             searchTextBox.TabIndex = 23;
             searchTextBox.Tag = "editable";

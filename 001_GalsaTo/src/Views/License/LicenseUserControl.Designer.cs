@@ -118,7 +118,6 @@ namespace GalsaTo.Views.License
             this.hardwareKeyTextBox.Margin = new System.Windows.Forms.Padding(4);
             this.hardwareKeyTextBox.Multiline = true;
             this.hardwareKeyTextBox.Name = "hardwareKeyTextBox";
-            this.hardwareKeyTextBox.PlaceholderText = "Hardware Key";
             this.hardwareKeyTextBox.ReadOnly = true;
             this.hardwareKeyTextBox.Size = new System.Drawing.Size(648, 32);
             this.hardwareKeyTextBox.TabIndex = 5;
@@ -132,7 +131,6 @@ namespace GalsaTo.Views.License
             this.licenseFileLocationTextBox.Location = new System.Drawing.Point(7, 96);
             this.licenseFileLocationTextBox.Margin = new System.Windows.Forms.Padding(4);
             this.licenseFileLocationTextBox.Name = "licenseFileLocationTextBox";
-            this.licenseFileLocationTextBox.PlaceholderText = "License file location";
             this.licenseFileLocationTextBox.ReadOnly = true;
             this.licenseFileLocationTextBox.Size = new System.Drawing.Size(531, 27);
             this.licenseFileLocationTextBox.TabIndex = 2;

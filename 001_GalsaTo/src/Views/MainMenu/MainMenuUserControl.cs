@@ -95,11 +95,11 @@ public partial class MainMenuUserControl : UserControl
         "dd/M-yy", "d/M-yy"];
 
         // Any text that fits none of the formats shows "N/A", the same text passed at startup.
-        if (!DateOnly.TryParseExact(time.Trim(), format, null, System.Globalization.DateTimeStyles.None, out var date))
+        if (!DateTime.TryParseExact(time.Trim(), format, null, System.Globalization.DateTimeStyles.None, out var date))
             return "N/A";
 
         // The date is written in the current culture's short date form.
-        timeStr.Append($" {date.ToString()} \n");
+        timeStr.Append($" {date.ToShortDateString()} \n");
 
         return timeStr.ToString();
     }

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using GalsaTo.Helpers;
 using GalsaTo.Service;
 using GalsaTo.ErrorHandling;
-using GalsaTo.Settings;
 using GalsaTo.Version;
 using GalsaTo.Views.Overview.Interfaces;
 using Config;

@@ -11,7 +11,7 @@ namespace GalsaTo.Views.RelayBox
 {
     public partial class RelayBox4000UserControl : UserControl
     {
-        private async Task SaveChanges_Click(object sender, EventArgs e)
+        private async Task HandleSaveButtonClickAsync()
         {
             DisableComponents.SetControlsEnabled(this, false);
 

@@ -204,7 +204,7 @@ namespace GalsaTo.Views.RelayBox
             var assembly = Assembly.GetExecutingAssembly();
             // The resource name must match the embedded file's namespace path, otherwise loading
             // throws here.
-            await using var stream = assembly.GetManifestResourceStream("GalsaTo.Resources.json.relaybox_data.json")
+            using var stream = assembly.GetManifestResourceStream("GalsaTo.Resources.json.relaybox_data.json")
                                ?? throw new InvalidOperationException("Resources not found.");
             using var reader = new StreamReader(stream);
             var jsonContent = await reader.ReadToEndAsync();

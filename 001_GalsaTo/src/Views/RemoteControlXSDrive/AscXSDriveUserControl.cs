@@ -196,10 +196,10 @@ public partial class AscXsDriveUserControl : UserControl
 
         // These values "0" and "1" must match, exactly as strings, what the controller returns and
         // what SetComboBoxValue compares.
-        ascReleaseModeComboBox.Items.AddRange(
+        ascReleaseModeComboBox.Items.AddRange([
             new ComboBoxItem { Text = "Automatically deactivated", Value = "0" },
             new ComboBoxItem { Text = "Deactivated when levers released", Value = "1" }
-        );
+        ]);
 
         SetComboBoxValue(ascReleaseMode);
     }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using GalsaTo.ErrorHandling;
 using GalsaTo.Properties;
 using PortConnection;
-using GalsaTo.Logger;
+using GalsaTo.Logging;
 using GalsaTo.Helpers;
 using GalsaTo.Service;
 

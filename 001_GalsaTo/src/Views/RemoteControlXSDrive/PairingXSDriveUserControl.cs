@@ -2,7 +2,6 @@ using GalsaTo.ErrorHandling;
 using GalsaTo.Helpers;
 using GalsaTo.Service;
 using PortConnection;
-using PortConnection.Interface;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;

@@ -386,7 +386,7 @@ public partial class VariousXsDriveUserControl : UserControl
         var assembly = Assembly.GetExecutingAssembly();
         var resourceName = "GalsaTo.Resources.json.valve_data.json";
 
-        await using var stream = assembly.GetManifestResourceStream(resourceName) 
+        using var stream = assembly.GetManifestResourceStream(resourceName) 
                                  ?? throw new InvalidOperationException("Resources not found.");
         using var reader = new StreamReader(stream);
         var jsonString = await reader.ReadToEndAsync();

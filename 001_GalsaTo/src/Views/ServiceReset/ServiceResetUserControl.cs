@@ -180,10 +180,10 @@ namespace GalsaTo.Views.ServiceReset
                 // control is sent as "90000". The read side uses scale 60 in
                 // ReadCurrentServiceData, and the two must change together or the control will
                 // show a value 60 times too large or too small after reload.
-                ParameterHelper.AddParameter(parameters, Timers.ServiceTotalTimeLeft, (totalTimeLeftResetNumericUpDown.Value * 60).ToString());
-                ParameterHelper.AddParameter(parameters, Timers.ServiceUseTimeLeft, (useTimeLeftResetNumericUpDown.Value * 60).ToString());
+                ParameterHelper.AddParameter(parameters, Config.Timers.ServiceTotalTimeLeft, (totalTimeLeftResetNumericUpDown.Value * 60).ToString());
+                ParameterHelper.AddParameter(parameters, Config.Timers.ServiceUseTimeLeft, (useTimeLeftResetNumericUpDown.Value * 60).ToString());
                 // Lifts are written unscaled. 10000 entered is sent as "10000".
-                ParameterHelper.AddParameter(parameters, Timers.ServiceLiftsLeft, liftsLeftResetNumericUpDown.Value.ToString());
+                ParameterHelper.AddParameter(parameters, Config.Timers.ServiceLiftsLeft, liftsLeftResetNumericUpDown.Value.ToString());
 
                 // The "CS" command goes out before the new values are written. The read-back after
                 // the batch write sees the result of both steps.
@@ -223,7 +223,7 @@ namespace GalsaTo.Views.ServiceReset
         {
             // These three keys are the ones ReadCurrentServiceData looks up in the returned
             // dictionary.
-            string[] timers = [Timers.ServiceTotalTimeLeft, Timers.ServiceUseTimeLeft, Timers.ServiceLiftsLeft];
+            string[] timers = [Config.Timers.ServiceTotalTimeLeft, Config.Timers.ServiceUseTimeLeft, Config.Timers.ServiceLiftsLeft];
 
             return await _connectionV2.ReadBatchOnceAsync(timers);
         }
@@ -238,9 +238,9 @@ namespace GalsaTo.Views.ServiceReset
         {
             // Scale 60 matches the multiplication by 60 in HandleServiceResetButtonClickAsync.
             // Lifts have no scale on either side.
-            totalTimeLeftResetNumericUpDown.SetNumericUpDownValue(response, Timers.ServiceTotalTimeLeft, scale: 60);
-            useTimeLeftResetNumericUpDown.SetNumericUpDownValue(response, Timers.ServiceUseTimeLeft, scale: 60);
-            liftsLeftResetNumericUpDown.SetNumericUpDownValue(response, Timers.ServiceLiftsLeft);
+            totalTimeLeftResetNumericUpDown.SetNumericUpDownValue(response, Config.Timers.ServiceTotalTimeLeft, divider: 60);
+            useTimeLeftResetNumericUpDown.SetNumericUpDownValue(response, Config.Timers.ServiceUseTimeLeft, divider: 60);
+            liftsLeftResetNumericUpDown.SetNumericUpDownValue(response, Config.Timers.ServiceLiftsLeft);
 
             await ReadServiceHistory();
         }
@@ -275,11 +275,11 @@ namespace GalsaTo.Views.ServiceReset
                     // Day and month may have one or two digits and the year has two. For example,
                     // "3/7-24" parses to 3 July 2024. A null provider means the current culture,
                     // and any entry in another shape throws FormatException.
-                    DateOnly date = DateOnly.ParseExact(splitData[1].Trim(), acceptedDateFormats, null, DateTimeStyles.None);
+                    DateTime date = DateTime.ParseExact(splitData[1].Trim(), acceptedDateFormats, null, DateTimeStyles.None);
 
                     // The date is shown in the current culture's short date format, not in the
                     // device's format.
-                    history.Append($" {date.ToString()} \t {splitData[0].Trim()}\n");
+                    history.Append($" {date.ToShortDateString()} \t {splitData[0].Trim()}\n");
                 }
             }
 

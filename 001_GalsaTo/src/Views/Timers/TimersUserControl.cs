@@ -120,14 +120,14 @@ namespace GalsaTo.Views.Timers
             // March 2024.
             string[] formats = { "dd/MM-yy", "d/MM-yy", "dd/M-yy", "d/M-yy" };
 
-            if (!DateOnly.TryParseExact(time.Trim(), formats, null, DateTimeStyles.None, out var validDate))
+            if (!DateTime.TryParseExact(time.Trim(), formats, null, DateTimeStyles.None, out var validDate))
             {
                 return "N/A";
             }
 
             // The date is formatted with the current culture's short date, and the result carries
             // a leading space and a trailing "\n".
-            var formattedDate = $"{validDate.ToString()}";
+            var formattedDate = $"{validDate.ToShortDateString()}";
 
             stringBuilder.Append($" {formattedDate} \n");
 
@@ -147,7 +147,7 @@ namespace GalsaTo.Views.Timers
                 TotalTime,
 
                 // Time in minutes
-                DumpTime,
+                Config.Timers.DumpTime,
 
                 
                 // Time in minutes
@@ -207,7 +207,7 @@ namespace GalsaTo.Views.Timers
         {
             // Values passed with 60 are the minute-based timers; the screen labels them in hours.
             totalTimeTextBox.Text = ResponseValueHelper.GetNumericResponse(timers, TotalTime, 60);
-            dumpTimeTextBox.Text = ResponseValueHelper.GetNumericResponse(timers, DumpTime, 60);
+            dumpTimeTextBox.Text = ResponseValueHelper.GetNumericResponse(timers, Config.Timers.DumpTime, 60);
             dump2TimeTextBox.Text = ResponseValueHelper.GetNumericResponse(timers, Dump2Time, 60);
             useTimeTextBox.Text = ResponseValueHelper.GetNumericResponse(timers, UseTime, 60);
             serviceLiftsLeftTextBox.Text = ResponseValueHelper.GetNumericResponse(timers, ServiceLiftsLeft);

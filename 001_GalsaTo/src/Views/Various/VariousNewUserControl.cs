@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using GalsaTo.ErrorHandling;
 using GalsaTo.Helpers;
-using GalsaTo.Karel;
 using GalsaTo.Service;
 using GalsaTo.Version;
 using GalsaTo.Views.MainMenu;

@@ -1,0 +1,151 @@
+using System.Diagnostics;
+using GalsaTo.Forms;
+using GalsaTo.Service;
+using GalsaTo.Views.Connection;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GalsaTo.Tests;
+
+/// <summary>
+/// Runs a test body as one start of the program: in an AppDomain of its own (the program keeps
+/// its configuration, detected system and connection in static state), with its own
+/// configuration folder, its MainForm on a UI thread, and the controller stand-in started as the
+/// given system on a serial port of its own.
+/// </summary>
+public sealed class ProgramSession : MarshalByRefObject
+{
+    private static int _sessions;
+    private MainForm _form = null!;
+
+    public static string RepositoryRoot { get; } = FindRoot();
+
+    /// <summary>
+    /// Runs the body with the stand-in started as the system (a file of stubs/controller/systems),
+    /// "silent" for a line that never answers, or null for no line at all.
+    /// </summary>
+    public static void Run(string? system, Action<ProgramSession, string> body)
+    {
+        var number = Interlocked.Increment(ref _sessions);
+        var portName = $"/dev/ttyUSB{40 + number}";
+        var standIn = system == null ? null : StartStandIn(system, portName);
+        var domain = AppDomain.CreateDomain($"program-{number}", null, AppDomain.CurrentDomain.SetupInformation);
+        try
+        {
+            var session = (ProgramSession)domain.CreateInstanceAndUnwrap(
+                typeof(ProgramSession).Assembly.FullName, typeof(ProgramSession).FullName);
+            var failure = session.Execute(Path.Combine(Path.GetTempPath(), $"galsato-{Guid.NewGuid():N}"), body, portName);
+            if (failure != null) throw new Exception(failure);
+        }
+        finally
+        {
+            AppDomain.Unload(domain);
+            standIn?.Kill();
+            standIn?.WaitForExit();
+            File.Delete(portName);
+        }
+    }
+
+    /// <summary>Runs inside the session's own domain; a failure comes back as its text.</summary>
+    private string? Execute(string home, Action<ProgramSession, string> body, string portName)
+    {
+        Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
+        var ready = new ManualResetEventSlim();
+        var ui = new Thread(() =>
+        {
+            _form = new MainForm();
+            _form.Shown += (_, _) => ready.Set();
+            Application.Run(_form);
+        });
+        ui.SetApartmentState(ApartmentState.STA);
+        ui.Start();
+        ready.Wait(TimeSpan.FromSeconds(30));
+        try
+        {
+            body(this, portName);
+            return null;
+        }
+        catch (Exception ex)
+        {
+            return ex.ToString();
+        }
+        finally
+        {
+            OnUi(() => _form.Close());
+            ui.Join(TimeSpan.FromSeconds(10));
+        }
+    }
+
+    /// <summary>Runs on the UI thread; what the action throws is thrown here as it is.</summary>
+    public T OnUi<T>(Func<T> action)
+    {
+        try
+        {
+            return (T)_form.Invoke(action);
+        }
+        catch (System.Reflection.TargetInvocationException ex)
+        {
+            System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException!).Throw();
+            throw;
+        }
+    }
+
+    public void OnUi(Action action) => OnUi(() => { action(); return true; });
+
+    public T Find<T>(string name) where T : Control => (T)_form.Controls.Find(name, true).Single();
+
+    public T View<T>() where T : Control => OnUi(() => FindView<T>(_form));
+
+    private static T FindView<T>(Control parent) where T : Control =>
+        parent.Controls.OfType<T>().FirstOrDefault() ??
+        parent.Controls.Cast<Control>().Select(FindView<T>).FirstOrDefault(found => found != null);
+
+    public void WaitUntil(Func<bool> condition, string what, int seconds = 60)
+    {
+        var watch = Stopwatch.StartNew();
+        while (!OnUi(condition))
+        {
+            if (watch.Elapsed.TotalSeconds > seconds) throw new TimeoutException($"Timed out waiting for {what}.");
+            Thread.Sleep(100);
+        }
+    }
+
+    /// <summary>
+    /// Shows the connection screen, as a valid licence does, connects by cable to the stand-in
+    /// and waits for the main menu to finish loading.
+    /// </summary>
+    public void ConnectToMainMenu(string portName)
+    {
+        OnUi(() => NavigationService.ShowView(new ConnectionUserControl()));
+        OnUi(() =>
+        {
+            Find<ComboBox>("portComboBox").SelectedItem = portName;
+            Find<Button>("connectButton").PerformClick();
+        });
+        WaitUntil(() => FindView<GalsaTo.Views.MainMenu.MainMenuUserControl>(_form) is { } menu &&
+                        menu.Controls.Find("bodyPanel", true).Single().Visible, "the main menu");
+    }
+
+    private static Process StartStandIn(string system, string portName)
+    {
+        var standIn = Path.Combine(RepositoryRoot, "stubs/controller/bin/Debug/net48/ControllerStandIn.exe");
+        var data = Path.Combine(RepositoryRoot, $"stubs/controller/systems/{system}.json");
+        // A silent line only takes what the program sends.
+        var arguments = system == "silent"
+            ? $"-u pty,raw,echo=0,link={portName} /dev/null"
+            : $"pty,raw,echo=0,link={portName} \"EXEC:mono {standIn} {data}\"";
+        var socat = Process.Start(new ProcessStartInfo("socat", arguments)
+            { UseShellExecute = false })!;
+        var watch = Stopwatch.StartNew();
+        while (!File.Exists(portName) && watch.Elapsed.TotalSeconds < 10) Thread.Sleep(50);
+        return socat;
+    }
+
+    private static string FindRoot()
+    {
+        var directory = AppDomain.CurrentDomain.BaseDirectory;
+        while (!File.Exists(Path.Combine(directory, "GalsaTo.sln")))
+            directory = Path.GetDirectoryName(directory)!;
+        return directory;
+    }
+}
