@@ -60,7 +60,6 @@ public partial class ConnectionUserControl : UserControl
             Cursor.Current = Cursors.Default;
         }
 
-        bodyPanel.Enabled = false;
         var startup = new StartupProgressBarForm(connection);
         startup.StartupConfigurationComplete += async (_, _) =>
         {
