@@ -45,19 +45,18 @@ public class ConnectionTests
         });
 
     [Fact]
-    public void FailedConnectionRaisesTheExceptionOfItsKind() =>
+    public void FailedConnectionShowsTheErrorOfItsKind() =>
         ProgramSession.Run("silent", static (session, port) =>
         {
             session.OnUi(() => NavigationService.ShowView(new ConnectionUserControl()));
             session.OnUi(() => session.Find<ComboBox>("portComboBox").SelectedItem = port);
 
-            var cable = Record.Exception(() => session.OnUi(() => session.Find<Button>("connectButton").PerformClick()));
-            Assert.IsType<PortConnectionException>(cable);
-            Assert.Contains(port, cable.Message);
+            session.Click("connectButton");
+            Assert.Equal($"Connection error: {new PortConnectionException(port).Message}", session.AnswerMessageBox());
 
             session.OnUi(() => session.Find<RadioButton>("bluetoothRadioButton").Checked = true);
-            var bluetooth = Record.Exception(() => session.OnUi(() => session.Find<Button>("connectButton").PerformClick()));
-            Assert.IsType<BluetoothConnectionException>(bluetooth);
+            session.Click("connectButton");
+            Assert.Equal($"Unexpected Error: {new BluetoothConnectionException().Message}", session.AnswerMessageBox());
             Assert.False(ConnectionManager.IsConnected);
         });
 }

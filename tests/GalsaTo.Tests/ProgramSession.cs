@@ -1,4 +1,6 @@
 using System.Diagnostics;
+using System.Reflection;
+using GalsaTo.ErrorHandling;
 using GalsaTo.Forms;
 using GalsaTo.Service;
 using GalsaTo.Views.Connection;
@@ -50,6 +52,7 @@ public sealed class ProgramSession : MarshalByRefObject
     private string? Execute(string home, Action<ProgramSession, string> body, string portName)
     {
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
+        GlobalExceptionHandler.Register();
         var ready = new ManualResetEventSlim();
         var ui = new Thread(() =>
         {
@@ -71,7 +74,11 @@ public sealed class ProgramSession : MarshalByRefObject
         }
         finally
         {
-            OnUi(() => _form.Close());
+            OnUi(() =>
+            {
+                foreach (var box in MessageBoxes()) box.Close();
+                _form.Close();
+            });
             ui.Join(TimeSpan.FromSeconds(10));
         }
     }
@@ -92,7 +99,14 @@ public sealed class ProgramSession : MarshalByRefObject
 
     public void OnUi(Action action) => OnUi(() => { action(); return true; });
 
-    public T Find<T>(string name) where T : Control => (T)_form.Controls.Find(name, true).Single();
+    /// <summary>
+    /// The control of that name in the main window, else in the program's other open windows.
+    /// Call it on the UI thread.
+    /// </summary>
+    public T Find<T>(string name) where T : Control =>
+        (T)(_form.Controls.Find(name, true).SingleOrDefault() ??
+            Application.OpenForms.Cast<Form>().Where(form => form != _form)
+                .SelectMany(form => form.Controls.Find(name, true)).Single());
 
     public T View<T>() where T : Control => OnUi(() => FindView<T>(_form));
 
@@ -105,10 +119,50 @@ public sealed class ProgramSession : MarshalByRefObject
         var watch = Stopwatch.StartNew();
         while (!OnUi(condition))
         {
-            if (watch.Elapsed.TotalSeconds > seconds) throw new TimeoutException($"Timed out waiting for {what}.");
+            if (watch.Elapsed.TotalSeconds > seconds)
+                throw new TimeoutException($"Timed out waiting for {what}." +
+                    string.Concat(OnUi(() => MessageBoxes().Select(box => $" Message box: {box.Text}: {MessageText(box)}").ToArray())));
             Thread.Sleep(100);
         }
     }
+
+    /// <summary>
+    /// Clicks without waiting for the handler, which may show a message box before it returns.
+    /// What the handler throws goes to Application.ThreadException, as from a click of the mouse.
+    /// </summary>
+    public void Click(string buttonName) => OnUi(() => _form.BeginInvoke(new Action(() =>
+    {
+        try
+        {
+            Find<Button>(buttonName).PerformClick();
+        }
+        catch (Exception ex)
+        {
+            Application.OnThreadException(ex);
+        }
+    })));
+
+    /// <summary>
+    /// Waits for the program's next message box, answers it and returns its caption and text as
+    /// "caption: text".
+    /// </summary>
+    public string AnswerMessageBox(DialogResult answer = DialogResult.OK, int seconds = 60)
+    {
+        WaitUntil(() => MessageBoxes().Any(), "a message box", seconds);
+        return OnUi(() =>
+        {
+            var box = MessageBoxes().First();
+            var shown = $"{box.Text}: {MessageText(box)}";
+            box.DialogResult = answer;
+            return shown;
+        });
+    }
+
+    private static Form[] MessageBoxes() =>
+        Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToArray();
+
+    private static string MessageText(Form box) =>
+        (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(box);
 
     /// <summary>
     /// Shows the connection screen, as a valid licence does, connects by cable to the stand-in

@@ -9,9 +9,9 @@ namespace ControllerStandIn;
 /// <summary>
 /// A command is split into its name (the leading letters, e.g. "p", "RN", "YU", "AR") and an
 /// argument (the rest, e.g. "12=5", "?", "0,0,0"); the handler registered for the name answers.
-/// To add a command, add an entry to the handler table in the constructor.
+/// Each group of screens registers its own commands in a file CommandDispatcher.&lt;Area&gt;.cs.
 /// </summary>
-public sealed class CommandDispatcher
+public sealed partial class CommandDispatcher
 {
     private const string Error = "ERR";
 
@@ -43,7 +43,18 @@ public sealed class CommandDispatcher
             ["G"] = _ => ["OK"],
             ["S"] = _ => ["OK"],
         };
+        RegisterCrane();
+        RegisterSensors();
+        RegisterLevers();
+        RegisterRemoteControl();
+        RegisterRelayBoxAndVarious();
     }
+
+    partial void RegisterCrane();
+    partial void RegisterSensors();
+    partial void RegisterLevers();
+    partial void RegisterRemoteControl();
+    partial void RegisterRelayBoxAndVarious();
 
     public IEnumerable<string> Answer(string command)
     {

@@ -17,8 +17,11 @@ public sealed class Entry(string name, string value)
 /// What one simulated controller knows. Values written over the line are kept here for the life of
 /// the process only; the data files are never written.
 /// </summary>
-public sealed class ControllerState
+public sealed partial class ControllerState
 {
+    /// <summary>The system file as loaded, for the areas' own sections.</summary>
+    public JObject SystemFile { get; private set; } = new();
+
     public string Version { get; private set; } = "";
     public bool UserInterface { get; private set; }
     public bool RelayBoxXsDrive { get; private set; }
@@ -49,7 +52,8 @@ public sealed class ControllerState
             Version = (string?)system["version"] ?? throw new InvalidDataException($"{systemFile}: no \"version\"."),
             UserInterface = (bool?)system["userInterface"] ?? false,
             RelayBoxXsDrive = (bool?)system["relayBoxXsDrive"] ?? false,
-            HandController = (string?)system["handController"]
+            HandController = (string?)system["handController"],
+            SystemFile = system
         };
         if (state.Version.Contains(':'))
             throw new InvalidDataException($"{systemFile}: the version must not contain ':'.");
@@ -59,10 +63,18 @@ public sealed class ControllerState
             ? null
             : JObject.Parse(File.ReadAllText(Path.Combine(Path.GetDirectoryName(Path.GetFullPath(systemFile))!, baseName)));
 
+        // Each group of screens may set table values of its own in systems/areas/*.json; those
+        // apply after the base file and before the system file.
+        var folder = Path.GetDirectoryName(Path.GetFullPath(systemFile))!;
+        var areas = Directory.Exists(Path.Combine(folder, "areas"))
+            ? Directory.GetFiles(Path.Combine(folder, "areas"), "*.json").OrderBy(f => f, StringComparer.Ordinal)
+                .Select(f => JObject.Parse(File.ReadAllText(f))).ToList()
+            : [];
         foreach (var (letter, section) in Sections)
         {
             var table = state.Tables[letter];
             if (baseFile != null) Apply(table, baseFile[section]);
+            foreach (var area in areas) Apply(table, area[section]);
             Apply(table, system[section]);
         }
         return state;
