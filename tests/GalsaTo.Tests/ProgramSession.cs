@@ -29,7 +29,8 @@ public sealed class ProgramSession : MarshalByRefObject
     public static void Run(string? system, Action<ProgramSession, string> body)
     {
         var number = Interlocked.Increment(ref _sessions);
-        var portName = $"/dev/ttyUSB{40 + number}";
+        // Named by process too, so test runs side by side don't share a port.
+        var portName = $"/dev/ttyUSB{Process.GetCurrentProcess().Id}{number:D3}";
         var standIn = system == null ? null : StartStandIn(system, portName);
         var domain = AppDomain.CreateDomain($"program-{number}", null, AppDomain.CurrentDomain.SetupInformation);
         try

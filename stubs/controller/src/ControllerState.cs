@@ -19,8 +19,24 @@ public sealed class Entry(string name, string value)
 /// </summary>
 public sealed partial class ControllerState
 {
-    /// <summary>The system file as loaded, for the areas' own sections.</summary>
+    /// <summary>The system file as loaded.</summary>
     public JObject SystemFile { get; private set; } = new();
+
+    /// <summary>The system file's name without extension, e.g. "olp".</summary>
+    public string SystemName { get; private set; } = "";
+
+    private string _folder = "";
+
+    /// <summary>
+    /// systems/areas/&lt;name&gt;.json, the data of one group of screens (empty when absent).
+    /// Its "parameters"/"variables"/"timers" are applied to the tables at load; anything else is
+    /// the group's own, e.g. a section per system name.
+    /// </summary>
+    public JObject Area(string name)
+    {
+        var file = Path.Combine(_folder, "areas", name + ".json");
+        return File.Exists(file) ? JObject.Parse(File.ReadAllText(file)) : new JObject();
+    }
 
     public string Version { get; private set; } = "";
     public bool UserInterface { get; private set; }
@@ -53,7 +69,9 @@ public sealed partial class ControllerState
             UserInterface = (bool?)system["userInterface"] ?? false,
             RelayBoxXsDrive = (bool?)system["relayBoxXsDrive"] ?? false,
             HandController = (string?)system["handController"],
-            SystemFile = system
+            SystemFile = system,
+            SystemName = Path.GetFileNameWithoutExtension(systemFile),
+            _folder = Path.GetDirectoryName(Path.GetFullPath(systemFile))!
         };
         if (state.Version.Contains(':'))
             throw new InvalidDataException($"{systemFile}: the version must not contain ':'.");
