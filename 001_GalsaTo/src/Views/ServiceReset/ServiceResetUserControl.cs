@@ -177,7 +177,7 @@ namespace GalsaTo.Views.ServiceReset
 
                 var parameters = new Dictionary<string, string>();
                 // Time values are written as the entered value times 60, so 1500 entered in the
-                // control is sent as "90000". The read side uses scale 60 in
+                // control is sent as "90000". The read side divides by 60 in
                 // ReadCurrentServiceData, and the two must change together or the control will
                 // show a value 60 times too large or too small after reload.
                 ParameterHelper.AddParameter(parameters, Config.Timers.ServiceTotalTimeLeft, (totalTimeLeftResetNumericUpDown.Value * 60).ToString());
@@ -236,7 +236,7 @@ namespace GalsaTo.Views.ServiceReset
         /// <returns>A <see cref="Task"/> that represents the asynchronous operation.</returns>
         private async Task ReadCurrentServiceData(Dictionary<string, string> response)
         {
-            // Scale 60 matches the multiplication by 60 in HandleServiceResetButtonClickAsync.
+            // Dividing by 60 matches the multiplication by 60 in HandleServiceResetButtonClickAsync.
             // Lifts have no scale on either side.
             totalTimeLeftResetNumericUpDown.SetNumericUpDownValue(response, Config.Timers.ServiceTotalTimeLeft, divider: 60);
             useTimeLeftResetNumericUpDown.SetNumericUpDownValue(response, Config.Timers.ServiceUseTimeLeft, divider: 60);
