@@ -281,18 +281,7 @@ namespace GalsaTo.Views.Sensors
                         return;
                     }
 
-                    foreach (string savedValue in savedValues)
-                    {
-                        _connectionV2.SendGeneralWriteCommand("XS" + savedValue);
-                        System.Threading.Thread.Sleep(20);
-                    }
-                    await _connectionV2.ReadGeneralDataAsync("X?");
-                    await _connectionV2.ReadGeneralDataAsync("XV");
-                    await _connectionV2.ReadGeneralDataAsync("S");
-                    _connectionV2.SendGeneralWriteCommand("XP");
-                    System.Threading.Thread.Sleep(20);
-                    await _connectionV2.ReadGeneralDataAsync("G");
-                    await _connectionV2.ReadGeneralDataAsync("XV");
+                    savedValues.Add($"{serNoText},{boxNoValue}");
                 }
 
                 foreach (string savedValue in savedValues)

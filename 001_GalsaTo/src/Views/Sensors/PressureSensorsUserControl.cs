@@ -183,6 +183,13 @@ namespace GalsaTo.Views.Sensors
 
         private void InitializeParameters(Dictionary<string, string> parameters)
         {
+            // The corrections and stop loads are shown in the numeric controls, whose designer
+            // ranges are -20 to 3 and 0 to 255. The corrections come first, as the limits below
+            // are scaled by them.
+            ResponseValueHelper.SetNumericUpDownValue(outerBoomPressureLimitCorrectionNumericUpDown, parameters,
+                Config.Parameters.OuterBoomPressureLimitCorrection);
+            ResponseValueHelper.SetNumericUpDownValue(innerBoomPressureLimitCorrectionNumericUpDown, parameters,
+                Config.Parameters.InnerBoomPistonPressureLimitCorrection);
             innerBoomPistonPressureRangeTextBox.Text =
                 ResponseValueHelper.GetResponse(parameters, Config.Parameters.InnerBoomPistonPressureRange);
             innerBoomPistonPressureChannelTextBox.Text =
@@ -240,12 +247,6 @@ namespace GalsaTo.Views.Sensors
             jibRodPressureLimitTextBox.Text =
                 ResponseValueHelper.GetResponse(parameters, Config.Parameters.JibRodPressureLimit);
 
-            // The corrections and stop loads are shown in the numeric controls, whose designer
-            // ranges are -20 to 3 and 0 to 255.
-            ResponseValueHelper.SetNumericUpDownValue(outerBoomPressureLimitCorrectionNumericUpDown, parameters,
-                Config.Parameters.OuterBoomPressureLimitCorrection);
-            ResponseValueHelper.SetNumericUpDownValue(innerBoomPressureLimitCorrectionNumericUpDown, parameters,
-                Config.Parameters.InnerBoomPistonPressureLimitCorrection);
             ResponseValueHelper.SetNumericUpDownValue(tool1StopLoadNumericUpDown, parameters, Config.Parameters.Tool1StopLoad);
             ResponseValueHelper.SetNumericUpDownValue(tool2StopLoadNumericUpDown, parameters, Config.Parameters.Tool2StopLoad);
         }

@@ -290,6 +290,7 @@ partial class SlewSensorsUserControl
 		this.calibrateSlewSensorButton.TabIndex = 55;
 		this.calibrateSlewSensorButton.Text = "Calibrate Slew Sensor";
 		this.calibrateSlewSensorButton.UseVisualStyleBackColor = false;
+		this.calibrateSlewSensorButton.Visible = false;
 		this.calibrateSlewSensorButton.Click += new System.EventHandler(this.CalibrateSlewSensorButton_Click);
 		// 
 		// SlewSensorsUserControl

@@ -1,0 +1,353 @@
+using System.Drawing;
+using Config;
+using GalsaTo.Helpers;
+using GalsaTo.Views.MainMenu;
+using GalsaTo.Views.Sensors;
+using GalsaTo.Views.Stability;
+using PortConnection;
+
+namespace GalsaTo.Tests;
+
+/// <summary>
+/// The sensors screens (LEN sensors, boom boxes, leg boxes, slew, tilt and pressure sensors) and
+/// the stability screens, each opened from the main menu against the stand-in.
+/// </summary>
+public class SensorsTests
+{
+    private const string SaveQuestion = "Save changes?: Do you want to save changes?";
+    private const string Saved = "Saved: Changes have been saved successfully.";
+
+    /// <summary>Main menu → Sensors; the sensors buttons the system shows, in designer order.</summary>
+    private static string[] OpenSensors(ProgramSession session)
+    {
+        session.OnUi(() => session.Find<Button>("sensorsButton").PerformClick());
+        session.WaitUntil(() => session.View<SensorsUserControl>() is { } view && Body(view), "the sensors screen");
+        return session.OnUi(() => new[] { "legBoxButton", "lengthSensorsButton", "boomBoxButton", "tiltSensorButton", "slewSensorButton", "pressureSensorButton" }
+            .Where(name => session.Find<Button>(name).Visible).ToArray());
+    }
+
+    /// <summary>Clicks a button and waits until the view it opens has loaded.</summary>
+    private static void Open<T>(ProgramSession session, string button) where T : Control
+    {
+        session.OnUi(() => session.Find<Button>(button).PerformClick());
+        session.WaitUntil(() => session.View<T>() is { } view && Body(view), typeof(T).Name);
+    }
+
+    /// <summary>Back from a sensor screen to the sensors screen.</summary>
+    private static void Back(ProgramSession session)
+    {
+        WaitEnabled(session, "backButton");
+        session.OnUi(() => session.Find<Button>("backButton").PerformClick());
+        session.WaitUntil(() => session.View<SensorsUserControl>() is { } view && Body(view), "the sensors screen");
+    }
+
+    /// <summary>A save disables the screen's buttons until its last message box has closed.</summary>
+    private static void WaitEnabled(ProgramSession session, string button) =>
+        session.WaitUntil(() => session.Find<Button>(button).Enabled, $"{button} to be enabled");
+
+    private static bool Body(Control view) => view.Controls.Find("bodyPanel", true).Single().Visible;
+
+    private static string Text(ProgramSession session, string name) => session.OnUi(() => session.Find<Control>(name).Text);
+
+    private static void Choose(ProgramSession session, string comboBox, string value) => session.OnUi(() =>
+    {
+        var box = session.Find<ComboBox>(comboBox);
+        box.SelectedItem = box.Items.Cast<ComboBoxItem>().Single(item => item.Value == value);
+    });
+
+    private static void Set(ProgramSession session, string numericUpDown, decimal value) =>
+        session.OnUi(() => session.Find<NumericUpDown>(numericUpDown).Value = value);
+
+    /// <summary>The value a table command ("p12") reads from the stand-in.</summary>
+    private static string Read(string command) => ConnectionManager.GetConnection().ReadData(command).Split('=')[1].Trim();
+
+    /// <summary>The line of a module list ("YS?", "X?", "YL?") for one serial number.</summary>
+    private static string Module(string list, string serNo) =>
+        ConnectionManager.GetConnection().ReadData(list).Split(["\r\n"], StringSplitOptions.None)
+            .Single(line => line.StartsWith($"SerNo:{serNo},"));
+
+    /// <summary>Whether today's backups hold an entry with all these values.</summary>
+    private static bool BackedUp(params (string Name, string Value)[] values) =>
+        BackupManager.LoadBackupFile(ConnectionManager.GetConnection().CurrentVersion)[DateTime.Now.ToString("yyyy-MM-dd")]
+            .Values.Any(entry => values.All(v => entry.TryGetValue(v.Name, out var value) && value == v.Value));
+
+    [Fact]
+    public void LenSensorsShowTheirLocationAndLengthAndTakeNewLocations() =>
+        ProgramSession.Run("spacex4", static (session, port) =>
+        {
+            session.ConnectToMainMenu(port);
+            // Space X4 has leg boxes, LEN sensors and boom boxes, so no tilt sensors.
+            Assert.Equal(new[] { "legBoxButton", "lengthSensorsButton", "boomBoxButton", "slewSensorButton", "pressureSensorButton" }, OpenSensors(session));
+            Open<LenUserControl>(session, "lengthSensorsButton");
+
+            Assert.Equal("2701", Text(session, "length1SernoTextBox"));
+            Assert.Equal("1523 mm", Text(session, "length1ValueTextBox"));
+            Assert.Equal("Crane Valve Side", Text(session, "length1ComboBox"));
+            Assert.Equal("Slew Sensor", Text(session, "length3ComboBox"));
+            Assert.False(session.OnUi(() => session.Find<GroupBox>("len4GroupBox").Visible));
+
+            // The leg locations are Space X4's own.
+            Choose(session, "length2ComboBox", "12");
+            session.Click("saveButton");
+            Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
+            Assert.Equal(Saved, session.AnswerMessageBox());
+            Assert.Contains("NodeId:12,", Module("YS?", "2702"));
+            Assert.Contains("NodeId:7,", Module("YS?", "2703"));
+        });
+
+    [Fact]
+    public void BoomBoxesShowTheirAngleAndTakeNewLocations() =>
+        ProgramSession.Run("space5000", static (session, port) =>
+        {
+            session.ConnectToMainMenu(port);
+            OpenSensors(session);
+            Open<BoomBoxUserControl>(session, "boomBoxButton");
+
+            Assert.Equal("3101", Text(session, "boomBox1SernoTextBox"));
+            Assert.Equal("Inner Boom", Text(session, "boomBox1ComboBox"));
+            Assert.Equal(12.3.ToString("0.0") + "°", Text(session, "boomBox1ValueTextBox"));
+            Assert.Equal((-4.5).ToString("0.0") + "°", Text(session, "boomBox2ValueTextBox"));
+
+            Choose(session, "boomBox2ComboBox", "4");
+            session.Click("saveButton");
+            Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
+            Assert.Equal(Saved, session.AnswerMessageBox());
+            Assert.Contains("BoxNo:4,", Module("X?", "3102"));
+            // The screen is read again after the save.
+            Assert.Equal("Jib", Text(session, "boomBox2ComboBox"));
+        });
+
+    [Fact]
+    public void LegBoxesBlinkOneAtATimeAndTakeNewLocations() =>
+        ProgramSession.Run("space6000", static (session, port) =>
+        {
+            session.ConnectToMainMenu(port);
+            // Leg boxes without a boom box: tilt sensors, and a slew sensor.
+            Assert.Equal(new[] { "legBoxButton", "tiltSensorButton", "slewSensorButton", "pressureSensorButton" }, OpenSensors(session));
+            Open<LegboxUserControl>(session, "legBoxButton");
+
+            Assert.Equal("4601", Text(session, "legbox1SernoTextBox"));
+            Assert.Equal("Auxiliary Right Side", Text(session, "legbox4ComboBox"));
+            Assert.False(session.OnUi(() => session.Find<GroupBox>("legbox5GroupBox").Visible));
+
+            session.OnUi(() => session.Find<Button>("legBox2BlinkButton").PerformClick());
+            Assert.EndsWith("Blink:1", Module("YL?", "4602"));
+            // Blinking another one stops the first.
+            session.OnUi(() => session.Find<Button>("legBox3BlinkButton").PerformClick());
+            Assert.EndsWith("Blink:0", Module("YL?", "4602"));
+            Assert.EndsWith("Blink:1", Module("YL?", "4603"));
+            Assert.Equal("Stop Blinking", Text(session, "legBox3BlinkButton"));
+
+            Choose(session, "legbox1ComboBox", "5");
+            session.Click("saveButton");
+            Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
+            Assert.Equal(Saved, session.AnswerMessageBox());
+            Assert.Contains("NodeId:5,", Module("YL?", "4601"));
+            // Saving stops the blinking.
+            Assert.EndsWith("Blink:0", Module("YL?", "4603"));
+            Assert.Equal("Blink", Text(session, "legBox3BlinkButton"));
+        });
+
+    [Fact]
+    public void SlewSensorShowsLiveAnglesAndSavesItsZeroOffset() =>
+        ProgramSession.Run("olp", static (session, port) =>
+        {
+            session.ConnectToMainMenu(port);
+            // OLP has no CAN modules; its STAB_A bit brings the slew sensor.
+            Assert.Equal(new[] { "tiltSensorButton", "slewSensorButton", "pressureSensorButton" }, OpenSensors(session));
+            Open<SlewSensorsUserControl>(session, "slewSensorButton");
+
+            Assert.Equal("In use", Text(session, "slewChannelTextBox"));
+            session.WaitUntil(() => session.Find<TextBox>("slewAngleTextBox").Text == "12°", "the live slew angle");
+            Assert.Equal("45°", Text(session, "canAngleTextBox"));
+            // Only a CAN LEN slew sensor (channel 221) is calibrated here.
+            Assert.False(session.OnUi(() => session.Find<Button>("calibrateSlewSensorButton").Visible));
+
+            Set(session, "slew0NumericUpDown", 15);
+            session.Click("saveButton");
+            Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
+            Assert.Equal(Saved, session.AnswerMessageBox());
+            Assert.Equal("15", Read(Parameters.SlewZero));
+            Assert.True(BackedUp(("slew_zero", "15")));
+        });
+
+    [Fact]
+    public void LenSlewSensorIsCalibratedFromItsPositionWithoutZeroOffset() =>
+        ProgramSession.Run("spacex4", static (session, port) =>
+        {
+            session.ConnectToMainMenu(port);
+            OpenSensors(session);
+            Open<SlewSensorsUserControl>(session, "slewSensorButton");
+
+            // With leg boxes there is no zero offset to save.
+            Assert.False(session.OnUi(() => session.Find<Button>("saveButton").Visible));
+            Assert.False(session.OnUi(() => session.Find<NumericUpDown>("slew0NumericUpDown").Visible));
+            session.WaitUntil(() => session.Find<TextBox>("slewAngleTextBox").Text == "12°", "the live slew angle");
+
+            session.Click("calibrateSlewSensorButton");
+            Assert.Equal("Calibration: Do you want to calibrate Slew Sensor?", session.AnswerMessageBox(DialogResult.Yes));
+            Assert.Equal("Calibration: Slew crane to the rear of the vehicle and then press OK", session.AnswerMessageBox());
+            Assert.Equal("Calibration: Slew crane to the left of the vehicle and then press OK", session.AnswerMessageBox());
+            // Both readings are the position of the LEN sensor at the slew location.
+            session.WaitUntil(() => BackedUp(("slew_ang_0", "1800"), ("slew_ang_90", "1800")), "the calibration's backup");
+            Assert.Equal("1800", Read(Parameters.SlewAngle0));
+            Assert.Equal("1800", Read(Parameters.SlewAngle90));
+        });
+
+    [Fact]
+    public void TiltSensorsShowTheirChannelsAndLiveStates() =>
+        ProgramSession.Run("olp", static (session, port) =>
+        {
+            session.ConnectToMainMenu(port);
+            OpenSensors(session);
+            Open<TiltSensorsUserControl>(session, "tiltSensorButton");
+
+            // With a tilt type per sensor: the outer boom is an indicator, the inner boom an angle.
+            Assert.Equal("3", Text(session, "outerBoomAngleChannelTextBox"));
+            Assert.Equal("4", Text(session, "innerBoomTiltChannelTextBox"));
+            session.WaitUntil(() => session.Find<TextBox>("tiltOuterBoomTextBox").Text == "Up", "the live tilt state");
+            Assert.Equal("12°", Text(session, "tiltInnerBoomTextBox"));
+            Assert.False(session.OnUi(() => session.Find<TextBox>("tiltJibTextBox").Visible));
+        });
+
+    [Fact]
+    public void OldSpace4000ShowsTiltAnglesAndNoModuleScreens() =>
+        ProgramSession.Run("space4000old", static (session, port) =>
+        {
+            session.ConnectToMainMenu(port);
+            Assert.Equal(new[] { "tiltSensorButton", "pressureSensorButton" }, OpenSensors(session));
+            Open<TiltSensorsUserControl>(session, "tiltSensorButton");
+
+            // No tilt type: every sensor is an angle, in the order of the angle list.
+            Assert.Equal("Not in use", Text(session, "outerBoomAngleChannelTextBox"));
+            Assert.Equal("4", Text(session, "innerBoomTiltChannelTextBox"));
+            session.WaitUntil(() => session.Find<TextBox>("tiltOuterBoomTextBox").Text == "35°", "the live tilt angle");
+            Assert.Equal("12°", Text(session, "tiltInnerBoomTextBox"));
+        });
+
+    [Fact]
+    public void PressureSensorsShowLivePressuresAndSaveDefaults() =>
+        ProgramSession.Run("olp", static (session, port) =>
+        {
+            session.ConnectToMainMenu(port);
+            OpenSensors(session);
+            Open<PressureSensorsUserControl>(session, "pressureSensorButton");
+
+            Assert.Equal("250", Text(session, "innerBoomPistonPressureRangeTextBox"));
+            Assert.Equal("100", Text(session, "innerBoomPistonPressureLimitTextBox"));
+            session.WaitUntil(() => session.Find<TextBox>("innerBoomPistonPressureTextBox").Text == "120", "the live pressure");
+            Assert.Equal("95", Text(session, "outerBoomPistonPressureTextBox"));
+            // The inner boom is between its prewarning (90) and overload (100) levels.
+            Assert.Equal(Color.DarkOrange, session.OnUi(() => session.Find<TextBox>("innerBoomPistonPressureTextBox").ForeColor));
+
+            session.OnUi(() => session.Find<Button>("resetDefaultParametersButton").PerformClick());
+            Set(session, "innerBoomPressureLimitCorrectionNumericUpDown", -5);
+            session.Click("saveButton");
+            Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
+            Assert.Equal(Saved, session.AnswerMessageBox());
+            Assert.Equal("200", Read(Parameters.Tool1StopLoad));
+            Assert.Equal("-5", Read(Parameters.InnerBoomPistonPressureLimitCorrection));
+            Assert.True(BackedUp(("stop_tool_1_load", "200"), ("stop_tool_2_load", "200"), ("ib_p_lim_corr", "-5")));
+
+            // Shown again, the limit is scaled by the correction.
+            Back(session);
+            Open<PressureSensorsUserControl>(session, "pressureSensorButton");
+            Assert.Equal("95", Text(session, "innerBoomPistonPressureLimitTextBox"));
+        });
+
+    [Fact]
+    public void AnalogStabilityShowsItsSectors() =>
+        ProgramSession.Run("olp", static (session, port) =>
+        {
+            session.ConnectToMainMenu(port);
+            Open<StabilityAnalogUserControl>(session, "stabilityButton");
+
+            Assert.Equal("30°", Text(session, "sector1StartAngleTextBox"));
+            Assert.Equal("120°", Text(session, "sector1EndAngleTextBox"));
+            Assert.Equal("In Use", Text(session, "sector2StatusTextBox"));
+            // A sector that starts where it ends is not in use.
+            Assert.Equal("Not In Use", Text(session, "sector3StatusTextBox"));
+
+            session.OnUi(() => session.Find<Button>("backButton").PerformClick());
+            Assert.NotNull(session.View<MainMenuUserControl>());
+        });
+
+    [Fact]
+    public void DigitalStabilitySavesSectors() =>
+        ProgramSession.Run("smolp", static (session, port) =>
+        {
+            session.ConnectToMainMenu(port);
+            Open<StabilityDigitalUserControl>(session, "stabilityButton");
+
+            Assert.Equal(45m, session.OnUi(() => session.Find<NumericUpDown>("sector2CapacityNumericUpDown").Value));
+            Assert.Equal("PLC sector", Text(session, "sector3TypeComboBox"));
+            Assert.Equal("P10.4", Text(session, "sector1PositiveConnectionComboBox"));
+            Assert.Equal("In Use", Text(session, "sector1StatusTextBox"));
+            Assert.Equal("Not In Use", Text(session, "sector2StatusTextBox"));
+
+            Set(session, "sector2CapacityNumericUpDown", 50);
+            Choose(session, "sector2PositiveConnectionComboBox", "36");
+            Choose(session, "sector2NegativeConnectionComboBox", "37");
+            session.Click("saveButton");
+            Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
+            Assert.Equal(Saved, session.AnswerMessageBox());
+            Assert.Equal("60,50,100", Read(Parameters.StabilizerOlp));
+            Assert.Equal("52,36,28", Read(Parameters.DigitalStabilizerPositiveChannel));
+            Assert.Equal("53,37,30", Read(Parameters.DigitalStabilizerNegativeChannel));
+            Assert.True(BackedUp(("stab_olp", "60,50,100"), ("stab_sect_type", "0,1,4")));
+        });
+
+    [Fact]
+    public void DigitalStabilityRefusesASectorWithOneOrTheSameInputTwice() =>
+        ProgramSession.Run("smolp", static (session, port) =>
+        {
+            session.ConnectToMainMenu(port);
+            Open<StabilityDigitalUserControl>(session, "stabilityButton");
+
+            Choose(session, "sector2PositiveConnectionComboBox", "36");
+            session.Click("saveButton");
+            Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
+            Assert.Equal("Input Error: Sector 2: Both of the inputs must be set", session.AnswerMessageBox());
+
+            Choose(session, "sector2NegativeConnectionComboBox", "36");
+            WaitEnabled(session, "saveButton");
+            session.Click("saveButton");
+            Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
+            Assert.Equal("Input Error: Sector 2: Positive and Negative inputs cannot be the same.", session.AnswerMessageBox());
+            Assert.Equal("52,-1,28", Read(Parameters.DigitalStabilizerPositiveChannel));
+        });
+
+    [Fact]
+    public void ModuleScreensRefuseTwoModulesOnOneLocationAndWriteNothing() =>
+        ProgramSession.Run("space5000", static (session, port) =>
+        {
+            session.ConnectToMainMenu(port);
+            OpenSensors(session);
+
+            Open<LenUserControl>(session, "lengthSensorsButton");
+            Choose(session, "length2ComboBox", "1");
+            session.Click("saveButton");
+            Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
+            Assert.Equal("Save Error: There cannot be more than one lenght sensors on each location!", session.AnswerMessageBox());
+            Assert.Contains("NodeId:2,", Module("YS?", "2102"));
+
+            Back(session);
+            Open<BoomBoxUserControl>(session, "boomBoxButton");
+            // Boom box 2 comes first in the save, so a write before the check would reach it.
+            Choose(session, "boomBox2ComboBox", "4");
+            Choose(session, "boomBox1ComboBox", "4");
+            session.Click("saveButton");
+            Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
+            Assert.Equal("Save Error: There cannot be more than one BoomBox on each location!", session.AnswerMessageBox());
+            Assert.Contains("BoxNo:3,", Module("X?", "3102"));
+
+            Back(session);
+            Open<LegboxUserControl>(session, "legBoxButton");
+            Choose(session, "legbox4ComboBox", "6");
+            Choose(session, "legbox3ComboBox", "6");
+            session.Click("saveButton");
+            Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
+            Assert.Equal("Save Error: There cannot be more than one LegBox on each location!", session.AnswerMessageBox());
+            Assert.Contains("NodeId:4,", Module("YL?", "4504"));
+        });
+}
