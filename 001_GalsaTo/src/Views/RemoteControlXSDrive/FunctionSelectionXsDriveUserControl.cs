@@ -177,7 +177,10 @@ namespace GalsaTo.Views.RemoteControlXSDrive
                     continue;
                 }
 
-                var normalizedValue = NormalizeValue(_output[i]);
+                // The function is the slot of the channel list that holds this output's value, as
+                // saving writes it.
+                var functionIndex = Array.FindIndex(selectedFunction.Text == "Crane" ? _remoteChannel : _stabRemoteChannel,
+                    channel => int.Parse(channel) == _output[i]);
 
                 _functionRightComboBoxes[i].Items.Clear();
 
@@ -194,7 +197,7 @@ namespace GalsaTo.Views.RemoteControlXSDrive
                 }
 
                 var item = _functionRightComboBoxes[i].Items.Cast<ComboBoxItem>().FirstOrDefault(item =>
-                    item.Value == normalizedValue.ToString());
+                    item.Value == functionIndex.ToString());
                 _functionRightComboBoxes[i].SelectedItem = item;
             }
 

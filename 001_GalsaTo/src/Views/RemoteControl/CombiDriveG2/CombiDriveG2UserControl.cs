@@ -375,7 +375,7 @@ public class CombiDriveG2UserControl : UserControl
             }
         }
 
-        foreach (var kvp in _pictureFileNames)
+        foreach (var kvp in _pictureFileNames.ToList())
         {
             if (Controls.Find(kvp.Key, true).FirstOrDefault() is not PictureBox pictureBox) continue;
             pictureBox.Image = SetSymbol(kvp.Key, kvp.Value);
