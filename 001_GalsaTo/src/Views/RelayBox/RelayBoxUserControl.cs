@@ -523,7 +523,7 @@ namespace GalsaTo.Views.RelayBox
 
         private void SetNewRelayBlinkSettings(int functionNumber, bool blinkActive)
         {
-            foreach (var (relayNumber, relaySetting) in _relaySettings[functionNumber])
+            foreach (var (relayNumber, relaySetting) in _relaySettings[functionNumber].ToList())
             {
                 var i = relayNumber;
                 var j = relaySetting;
