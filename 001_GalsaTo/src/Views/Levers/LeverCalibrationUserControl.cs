@@ -737,7 +737,7 @@ public partial class LeverCalibrationUserControl : UserControl
 
     private void UncheckAllCheckboxes()
     {
-        foreach (Control control in Controls)
+        foreach (Control control in bodyPanel.Controls)
         {
             if (control is GroupBox)
             {

@@ -99,10 +99,11 @@ namespace GalsaTo.Views.Overview
                 outerBoomPistonLimitTextBox.Text = GalsaTo.Helpers.ResponseValueHelper.GetResponse(response, Config.Variables.OuterBoomOlpLimit).Trim();
                 outerBoomRodLimitTextBox.Text = "N/A";
 
-                // Jib fields are filled only when either system type reports a jib. Otherwise they
-                // keep whatever text they already had.
+                // Jib fields are shown and filled only when either system type reports a jib.
+                // Otherwise they stay hidden and keep whatever text they already had.
                 if (Version.SystemVersionService.OlpSystemType["JIB"] || Version.SystemVersionService.X4SystemType["JIB"]) // if X4 JIB are the same.
                 {
+                    jibGroupBox.Visible = true;
                     jibPistonPressureTextBox.Text = GalsaTo.Helpers.ResponseValueHelper.GetResponse(response, Config.Variables.JibPistonPressure).Trim();
                     jibRodPressureTextBox.Text = GalsaTo.Helpers.ResponseValueHelper.GetResponse(response, Config.Variables.JibRodPressure).Trim();
                     jibPistonProcentTextBox.Text = GalsaTo.Helpers.ResponseValueHelper.GetResponse(response, Config.Variables.JibPistonPressureLimit).Trim();

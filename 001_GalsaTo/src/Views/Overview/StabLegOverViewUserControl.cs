@@ -210,8 +210,8 @@ namespace GalsaTo.Views.Overview
 
                 // The defaults are for the non-front-mounted layout: the middle row gets crane
                 // indices and the rear row gets aux indices. Piston order is left pressure, left
-                // load, right pressure, right load, so 8 is left pressure and 7 is left load.
-                var craneMidIdx = new[] { 8, 7, 10, 11 };
+                // load, right pressure, right load.
+                var craneMidIdx = new[] { 7, 8, 10, 11 };
                 var middlePistIdx = new[] { 2, 3 };
                 var middleWidthIdx = new[] { 2, 3 };
                 var auxRearIdx = new[] { 1, 2, 4, 5 };
