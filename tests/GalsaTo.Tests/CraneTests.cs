@@ -184,9 +184,10 @@ public class CraneTests
             Assert.Equal("LegBox1 P2.3 24V", Text(session, "trailerChannelTextBox"));
             Assert.Equal("3000 kg", Text(session, "trailerFrontWeightTextBox"));
             Assert.Equal("3500 kg", Text(session, "trailerRearWeightTextBox"));
-            Assert.False(Checked(session, "auxStabCheckBox"));
+            Assert.True(Checked(session, "auxStabCheckBox"));
+            Assert.Equal("1500 mm", Text(session, "centreToAuxTextBox"));
             Assert.True(Checked(session, "frontStabCheckBox"));
-            Assert.Equal("1150 mm", Text(session, "centreToFrontStabTextBox"));
+            Assert.Equal("1200 mm", Text(session, "centreToFrontStabTextBox"));
 
             session.WaitUntil(() => session.Find<CheckBox>("trailerConnectedCheckBox").Checked, "the trailer connected");
             Answer(Variables.TrailerConnection + "=0");
@@ -274,7 +275,8 @@ public class CraneTests
             session.WaitUntil(() => session.Find<RichTextBox>("errorCodesCounterRichTextBox").Text.Contains("E12:\t\t2\n"), "the March counters");
             Assert.False(Shown(session, "resetCounterButton"));
             session.Click("totalButton");
-            session.WaitUntil(() => session.Find<Button>("resetCounterButton").Visible, "the total counters");
+            // The counter buttons are disabled until the total counters have been read.
+            session.WaitUntil(() => session.Find<Button>("resetCounterButton") is { Visible: true, Enabled: true }, "the total counters");
 
             session.Click("resetCounterButton");
             session.WaitUntil(() => session.Find<RichTextBox>("errorCodesCounterRichTextBox").Text.Contains("E12:\t\t7\t\t0"), "the counters reset");
@@ -299,12 +301,15 @@ public class CraneTests
             Assert.Equal("Save changes?: Do you want to save changes?", session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal("Save Error: Please assign a valid location to each UI.", session.AnswerMessageBox());
 
+            // A refused save enables the screen again only after its message box has closed.
+            session.WaitUntil(() => session.Find<Button>("saveButton").Enabled, "the refused save to finish");
             session.OnUi(() => session.Find<ComboBox>("ui3ComboBox").SelectedIndex = 0);
             session.Click("saveButton");
             Assert.Equal("Save changes?: Do you want to save changes?", session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal("Save Error: There cannot be more than one UI on each location!", session.AnswerMessageBox());
             Assert.Equal(modules, Answer("YUV"));
 
+            session.WaitUntil(() => session.Find<Button>("ui1BlinkButton").Enabled, "the refused save to finish");
             session.Click("ui1BlinkButton");
             session.WaitUntil(() => session.Find<Button>("ui1BlinkButton").Text == "Stop Blinking", "ui 1 blinking");
             Assert.StartsWith("SerNo: 20417, NodeId: 1, Blink: 1", Answer("YU?"));

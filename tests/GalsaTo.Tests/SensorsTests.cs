@@ -61,6 +61,18 @@ public class SensorsTests
     /// <summary>The value a table command ("p12") reads from the stand-in.</summary>
     private static string Read(string command) => ConnectionManager.GetConnection().ReadData(command).Split('=')[1].Trim();
 
+    /// <summary>
+    /// Holds a live variable (one that moves between reads, stubs/controller/systems/areas/levers.json)
+    /// at the value the stand-in reports now, as a value written over the line stops moving, and
+    /// returns that value.
+    /// </summary>
+    private static string Hold(string command)
+    {
+        var value = Read(command);
+        ConnectionManager.GetConnection().ReadData($"{command}={value}");
+        return value;
+    }
+
     /// <summary>The line of a module list ("YS?", "X?", "YL?") for one serial number.</summary>
     private static string Module(string list, string serNo) =>
         ConnectionManager.GetConnection().ReadData(list).Split(["\r\n"], StringSplitOptions.None)
@@ -158,7 +170,8 @@ public class SensorsTests
             Open<SlewSensorsUserControl>(session, "slewSensorButton");
 
             Assert.Equal("In use", Text(session, "slewChannelTextBox"));
-            session.WaitUntil(() => session.Find<TextBox>("slewAngleTextBox").Text == "12°", "the live slew angle");
+            var slew = Hold(Variables.SlewAngle);
+            session.WaitUntil(() => session.Find<TextBox>("slewAngleTextBox").Text == slew + "°", "the live slew angle");
             Assert.Equal("45°", Text(session, "canAngleTextBox"));
             // Only a CAN LEN slew sensor (channel 221) is calibrated here.
             Assert.False(session.OnUi(() => session.Find<Button>("calibrateSlewSensorButton").Visible));
@@ -182,7 +195,8 @@ public class SensorsTests
             // With leg boxes there is no zero offset to save.
             Assert.False(session.OnUi(() => session.Find<Button>("saveButton").Visible));
             Assert.False(session.OnUi(() => session.Find<NumericUpDown>("slew0NumericUpDown").Visible));
-            session.WaitUntil(() => session.Find<TextBox>("slewAngleTextBox").Text == "12°", "the live slew angle");
+            var slew = Hold(Variables.SlewAngle);
+            session.WaitUntil(() => session.Find<TextBox>("slewAngleTextBox").Text == slew + "°", "the live slew angle");
 
             session.Click("calibrateSlewSensorButton");
             Assert.Equal("Calibration: Do you want to calibrate Slew Sensor?", session.AnswerMessageBox(DialogResult.Yes));
@@ -205,8 +219,9 @@ public class SensorsTests
             // With a tilt type per sensor: the outer boom is an indicator, the inner boom an angle.
             Assert.Equal("3", Text(session, "outerBoomAngleChannelTextBox"));
             Assert.Equal("4", Text(session, "innerBoomTiltChannelTextBox"));
-            session.WaitUntil(() => session.Find<TextBox>("tiltOuterBoomTextBox").Text == "Up", "the live tilt state");
-            Assert.Equal("12°", Text(session, "tiltInnerBoomTextBox"));
+            var angles = Hold(Variables.TiltAngles).Split(',');
+            session.WaitUntil(() => session.Find<TextBox>("tiltInnerBoomTextBox").Text == angles[1] + "°", "the live tilt angle");
+            Assert.Equal("Up", Text(session, "tiltOuterBoomTextBox"));
             Assert.False(session.OnUi(() => session.Find<TextBox>("tiltJibTextBox").Visible));
         });
 
@@ -221,8 +236,9 @@ public class SensorsTests
             // No tilt type: every sensor is an angle, in the order of the angle list.
             Assert.Equal("Not in use", Text(session, "outerBoomAngleChannelTextBox"));
             Assert.Equal("4", Text(session, "innerBoomTiltChannelTextBox"));
-            session.WaitUntil(() => session.Find<TextBox>("tiltOuterBoomTextBox").Text == "35°", "the live tilt angle");
-            Assert.Equal("12°", Text(session, "tiltInnerBoomTextBox"));
+            var angles = Hold(Variables.TiltAngles).Split(',');
+            session.WaitUntil(() => session.Find<TextBox>("tiltOuterBoomTextBox").Text == angles[2] + "°" &&
+                                    session.Find<TextBox>("tiltInnerBoomTextBox").Text == angles[1] + "°", "the live tilt angles");
         });
 
     [Fact]
@@ -235,8 +251,10 @@ public class SensorsTests
 
             Assert.Equal("250", Text(session, "innerBoomPistonPressureRangeTextBox"));
             Assert.Equal("100", Text(session, "innerBoomPistonPressureLimitTextBox"));
-            session.WaitUntil(() => session.Find<TextBox>("innerBoomPistonPressureTextBox").Text == "120", "the live pressure");
-            Assert.Equal("95", Text(session, "outerBoomPistonPressureTextBox"));
+            var innerBoom = Hold(Variables.InnerBoomPistonPressure);
+            var outerBoom = Hold(Variables.OuterBoomPistonPressure);
+            session.WaitUntil(() => session.Find<TextBox>("innerBoomPistonPressureTextBox").Text == innerBoom &&
+                                    session.Find<TextBox>("outerBoomPistonPressureTextBox").Text == outerBoom, "the live pressures");
             // The inner boom is between its prewarning (90) and overload (100) levels.
             Assert.Equal(Color.DarkOrange, session.OnUi(() => session.Find<TextBox>("innerBoomPistonPressureTextBox").ForeColor));
 
