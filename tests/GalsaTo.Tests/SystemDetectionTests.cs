@@ -43,6 +43,18 @@ public class SystemDetectionTests
         });
 
     [Fact]
+    public void Space5000OffersCombiDriveForItsCd2HandController() =>
+        ProgramSession.Run("space5000", static (session, port) =>
+        {
+            session.ConnectToMainMenu(port);
+
+            Assert.True(SystemVersionService.Version["Space 5000 new"]);
+            Assert.True(SystemVersionService.HandController["CombiDrive CD2 Type 2"]);
+            Assert.False(SystemVersionService.HandController["XSDrive"]);
+            Assert.True(Shown(session, "remoteControlButton"));
+        });
+
+    [Fact]
     public void Space6000FindsItsXsDriveHandControllerAndRelayBox() =>
         ProgramSession.Run("space6000", static (session, port) =>
         {

@@ -195,7 +195,8 @@ public partial class MainMenuUserControl : UserControl
         if (SystemVersionService.Version["Space 4000 old"] ||
             SystemVersionService.Version["Space 6000"] ||
             SystemVersionService.Version["Space X4"] ||
-            SystemVersionService.Version["Space 4000 new"])
+            SystemVersionService.Version["Space 4000 new"] ||
+            SystemVersionService.Version["Space 5000 new"])
         {
             // XSDrive is checked before CD2. With neither controller, the button stays hidden for
             // these systems.
