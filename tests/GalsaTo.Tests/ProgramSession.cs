@@ -63,7 +63,8 @@ public sealed class ProgramSession : MarshalByRefObject
         });
         ui.SetApartmentState(ApartmentState.STA);
         ui.Start();
-        ready.Wait(TimeSpan.FromSeconds(30));
+        if (!ready.Wait(TimeSpan.FromSeconds(60)))
+            return "The program's main window did not show within 60 s.";
         try
         {
             body(this, portName);
