@@ -18,6 +18,7 @@ namespace GalsaTo.Tests;
 public sealed class ProgramSession : MarshalByRefObject
 {
     private static int _sessions;
+    private const string NoDisplay = "The program's window could not open the display: ";
     private MainForm _form = null!;
 
     public static string RepositoryRoot { get; } = FindRoot();
@@ -32,17 +33,29 @@ public sealed class ProgramSession : MarshalByRefObject
         // Named by process too, so test runs side by side don't share a port.
         var portName = $"/dev/ttyUSB{Process.GetCurrentProcess().Id}{number:D3}";
         var standIn = system == null ? null : StartStandIn(system, portName);
-        var domain = AppDomain.CreateDomain($"program-{number}", null, AppDomain.CurrentDomain.SetupInformation);
         try
         {
-            var session = (ProgramSession)domain.CreateInstanceAndUnwrap(
-                typeof(ProgramSession).Assembly.FullName, typeof(ProgramSession).FullName);
-            var failure = session.Execute(Path.Combine(Path.GetTempPath(), $"galsato-{Guid.NewGuid():N}"), body, portName);
-            if (failure != null) throw new Exception(failure);
+            // A start whose window could not reach the display never ran the program; it is made
+            // again in a new domain.
+            for (var attempt = 1; ; attempt++)
+            {
+                var domain = AppDomain.CreateDomain($"program-{number}", null, AppDomain.CurrentDomain.SetupInformation);
+                try
+                {
+                    var session = (ProgramSession)domain.CreateInstanceAndUnwrap(
+                        typeof(ProgramSession).Assembly.FullName, typeof(ProgramSession).FullName);
+                    var failure = session.Execute(Path.Combine(Path.GetTempPath(), $"galsato-{Guid.NewGuid():N}"), body, portName);
+                    if (failure == null) return;
+                    if (!failure.StartsWith(NoDisplay) || attempt == 3) throw new Exception(failure);
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
+            }
         }
         finally
         {
-            AppDomain.Unload(domain);
             standIn?.Kill();
             standIn?.WaitForExit();
             File.Delete(portName);
@@ -55,9 +68,21 @@ public sealed class ProgramSession : MarshalByRefObject
         Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
         GlobalExceptionHandler.Register();
         var ready = new ManualResetEventSlim();
+        Exception? noDisplay = null;
         var ui = new Thread(() =>
         {
-            _form = new MainForm();
+            try
+            {
+                _form = new MainForm();
+            }
+            catch (TypeInitializationException ex) when (ex.ToString().Contains("Could not open display"))
+            {
+                // Under load, Mono now and then fails to open the X display for the first window
+                // of a process; later windows open.
+                noDisplay = ex;
+                ready.Set();
+                return;
+            }
             _form.Shown += (_, _) => ready.Set();
             Application.Run(_form);
         });
@@ -65,6 +90,8 @@ public sealed class ProgramSession : MarshalByRefObject
         ui.Start();
         if (!ready.Wait(TimeSpan.FromSeconds(60)))
             return "The program's main window did not show within 60 s.";
+        if (noDisplay != null)
+            return NoDisplay + noDisplay;
         try
         {
             body(this, portName);
