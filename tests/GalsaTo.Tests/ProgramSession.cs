@@ -103,6 +103,14 @@ public sealed class ProgramSession : MarshalByRefObject
         }
         finally
         {
+            // The program's polling rounds end and its line closes before its windows go, so no
+            // thread of this domain is left working when it is unloaded.
+            if (PortConnection.ConnectionManager.IsConnected)
+            {
+                var connection = PortConnection.ConnectionManager.GetConnection();
+                connection.StopBatchModeAsync().Wait(TimeSpan.FromSeconds(10));
+                connection.CloseConnection();
+            }
             OnUi(() =>
             {
                 foreach (var box in MessageBoxes()) box.Close();
