@@ -7,6 +7,7 @@ using GalsaTo.Views.MainMenu;
 using GalsaTo.Views.ServiceReset;
 using GalsaTo.Views.Timers;
 using PortConnection;
+using static GalsaTo.Tests.ProgramSession;
 
 namespace GalsaTo.Tests;
 
@@ -16,58 +17,38 @@ namespace GalsaTo.Tests;
 /// </summary>
 public class CraneTests
 {
-    /// <summary>Clicks a button that opens a view and waits until the view has loaded its body.</summary>
-    private static void Open<T>(ProgramSession session, string button) where T : Control
-    {
-        session.OnUi(() => session.Find<Button>(button).PerformClick());
-        session.WaitUntil(() => session.View<T>() is { } view && view.Controls.Find("bodyPanel", false).Single().Visible,
-            typeof(T).Name);
-    }
-
-    private static string Text(ProgramSession session, string name) => session.OnUi(() => session.Find<Control>(name).Text);
-
-    private static bool Checked(ProgramSession session, string name) => session.OnUi(() => session.Find<CheckBox>(name).Checked);
-
     private static bool Shown(ProgramSession session, string name) => session.OnUi(() => session.Find<Control>(name).Visible);
 
     private static decimal Value(ProgramSession session, string name) => session.OnUi(() => session.Find<NumericUpDown>(name).Value);
-
-    private static void Set(ProgramSession session, string name, decimal value) =>
-        session.OnUi(() => session.Find<NumericUpDown>(name).Value = value);
-
-    /// <summary>What the stand-in holds for a command such as "p12": the text after "=".</summary>
-    private static string Held(string command) => ConnectionManager.GetConnection().ReadData(command).Split('=')[1].Trim();
-
-    private static string Answer(string command) => ConnectionManager.GetConnection().ReadData(command);
 
     [Fact]
     public void CraneScreenShowsTheCraneAndTheOlpTabSavesItsParameters() =>
         ProgramSession.Run("olp", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<CraneUserControl>(session, "craneButton");
+            session.Open<CraneUserControl>("craneButton");
 
-            Assert.Equal("GT125-0417", Text(session, "craneSerialNumberTextBox"));
-            Assert.Equal("GT 125", Text(session, "craneTypeTextBox"));
-            Assert.Equal("100101", Text(session, "serialNumberTextBox"));
-            Assert.Equal("278", Text(session, "systemTypeTextBox"));
+            Assert.Equal("GT125-0417", session.Text("craneSerialNumberTextBox"));
+            Assert.Equal("GT 125", session.Text("craneTypeTextBox"));
+            Assert.Equal("100101", session.Text("serialNumberTextBox"));
+            Assert.Equal("278", session.Text("systemTypeTextBox"));
             // OLP with the WIN bit: system type and winch tabs; no modules, no leg boxes.
             Assert.True(Shown(session, "systemTypeButton"));
             Assert.True(Shown(session, "winchButton"));
             Assert.False(Shown(session, "userInterfaceButton"));
             Assert.False(Shown(session, "vehicleInformationButton"));
 
-            Open<OlpUserControl>(session, "olpButton");
+            session.Open<OlpUserControl>("olpButton");
             Assert.Equal(30, Value(session, "olpReleaseWaitTimeNumericUpDown"));
             Assert.Equal(5, Value(session, "olpReleaseTimeNumericUpDown"));
             Assert.Equal(108, Value(session, "olpReleaseLimitNumericUpDown"));
             Assert.Equal(100, Value(session, "olpLimitNumericUpDown"));
             session.WaitUntil(() => session.Find<TextBox>("innerBoomPrewarningLimitTextBox").Text == "90", "the live values");
-            Assert.Equal("100", Text(session, "outerBoomOlpLimitTextBox"));
-            Assert.Equal("Not Active", Text(session, "olpActiveTextBox"));
+            Assert.Equal("100", session.Text("outerBoomOlpLimitTextBox"));
+            Assert.Equal("Not Active", session.Text("olpActiveTextBox"));
 
-            Set(session, "olpReleaseTimeNumericUpDown", 7);
-            Set(session, "olpReleaseWaitTimeNumericUpDown", 45);
+            session.Set("olpReleaseTimeNumericUpDown", 7);
+            session.Set("olpReleaseWaitTimeNumericUpDown", 45);
             session.Click("saveButton");
             Assert.Equal("Save changes?: Do you want to save changes?", session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal("Saved: Changes have been saved successfully.", session.AnswerMessageBox());
@@ -85,19 +66,19 @@ public class CraneTests
         ProgramSession.Run("smolp", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<CraneUserControl>(session, "craneButton");
+            session.Open<CraneUserControl>("craneButton");
             // No WIN bit: no winch tab.
             Assert.False(Shown(session, "winchButton"));
-            Open<SystemTypeOlpUserControl>(session, "systemTypeButton");
+            session.Open<SystemTypeOlpUserControl>("systemTypeButton");
 
-            Assert.Equal("100202", Text(session, "serialNumberTextBox"));
-            Assert.Equal("515", Text(session, "systemTypeTextBox"));
+            Assert.Equal("100202", session.Text("serialNumberTextBox"));
+            Assert.Equal("515", session.Text("systemTypeTextBox"));
             // 515 = 512 + 2 + 1: digital slewing, OLP, ADC.
-            Assert.True(Checked(session, "digitalSlewingCheckBox"));
-            Assert.True(Checked(session, "olpCheckBox"));
-            Assert.True(Checked(session, "adcCheckBox"));
-            Assert.False(Checked(session, "ascCheckBox"));
-            Assert.False(Checked(session, "analogSlewingCheckBox"));
+            Assert.True(session.Checked("digitalSlewingCheckBox"));
+            Assert.True(session.Checked("olpCheckBox"));
+            Assert.True(session.Checked("adcCheckBox"));
+            Assert.False(session.Checked("ascCheckBox"));
+            Assert.False(session.Checked("analogSlewingCheckBox"));
         });
 
     [Fact]
@@ -105,16 +86,16 @@ public class CraneTests
         ProgramSession.Run("space5000", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<CraneUserControl>(session, "craneButton");
-            Open<SystemTypeNewSpaceUserControl>(session, "systemTypeButton");
+            session.Open<CraneUserControl>("craneButton");
+            session.Open<SystemTypeNewSpaceUserControl>("systemTypeButton");
 
-            Assert.Equal("100505", Text(session, "serialNumberTextBox"));
-            Assert.Equal("51", Text(session, "systemTypeTextBox"));
+            Assert.Equal("100505", session.Text("serialNumberTextBox"));
+            Assert.Equal("51", session.Text("systemTypeTextBox"));
             // 51 = 32 + 16 + 2 + 1: JIB, PFD, ADC and REM, whose box a Space 5000 does not show.
-            Assert.True(Checked(session, "jibCheckBox") && Shown(session, "jibCheckBox"));
-            Assert.True(Checked(session, "pfdCheckBox") && Shown(session, "pfdCheckBox"));
-            Assert.True(Checked(session, "adcCheckBox"));
-            Assert.False(Checked(session, "ascCheckBox"));
+            Assert.True(session.Checked("jibCheckBox") && Shown(session, "jibCheckBox"));
+            Assert.True(session.Checked("pfdCheckBox") && Shown(session, "pfdCheckBox"));
+            Assert.True(session.Checked("adcCheckBox"));
+            Assert.False(session.Checked("ascCheckBox"));
             Assert.False(Shown(session, "remCheckBox"));
         });
 
@@ -123,17 +104,17 @@ public class CraneTests
         ProgramSession.Run("spacex4", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<CraneUserControl>(session, "craneButton");
+            session.Open<CraneUserControl>("craneButton");
             Assert.False(Shown(session, "winchButton"));
-            Open<UiUserControl>(session, "userInterfaceButton");
+            session.Open<UiUserControl>("userInterfaceButton");
 
-            Assert.Equal("20417", Text(session, "ui1SernoTextBox"));
-            Assert.Equal("On Space Box", Text(session, "ui1ComboBox"));
-            Assert.Equal("20418", Text(session, "ui2SernoTextBox"));
-            Assert.Equal("On Platform", Text(session, "ui2ComboBox"));
+            Assert.Equal("20417", session.Text("ui1SernoTextBox"));
+            Assert.Equal("On Space Box", session.Text("ui1ComboBox"));
+            Assert.Equal("20418", session.Text("ui2SernoTextBox"));
+            Assert.Equal("On Platform", session.Text("ui2ComboBox"));
             // Not yet assigned: no location chosen.
-            Assert.Equal("20533", Text(session, "ui3SernoTextBox"));
-            Assert.Equal("", Text(session, "ui3ComboBox"));
+            Assert.Equal("20533", session.Text("ui3SernoTextBox"));
+            Assert.Equal("", session.Text("ui3ComboBox"));
             Assert.False(Shown(session, "ui4GroupBox"));
 
             // One module blinks at a time.
@@ -141,7 +122,7 @@ public class CraneTests
             session.WaitUntil(() => session.Find<Button>("ui1BlinkButton").Text == "Stop Blinking", "ui 1 blinking");
             session.Click("ui2BlinkButton");
             session.WaitUntil(() => session.Find<Button>("ui2BlinkButton").Text == "Stop Blinking", "ui 2 blinking");
-            Assert.Equal("Blink", Text(session, "ui1BlinkButton"));
+            Assert.Equal("Blink", session.Text("ui1BlinkButton"));
             Assert.Equal(
                 "SerNo: 20417, NodeId: 1, Blink: 0\r\nSerNo: 20418, NodeId: 3, Blink: 1\r\nSerNo: 20533, NodeId: 0, Blink: 0",
                 Answer("YU?"));
@@ -158,7 +139,7 @@ public class CraneTests
             Assert.Equal("Save changes?: Do you want to save changes?", session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal("Saved: Changes have been saved successfully.", session.AnswerMessageBox());
 
-            Assert.Equal("Blink", Text(session, "ui2BlinkButton"));
+            Assert.Equal("Blink", session.Text("ui2BlinkButton"));
             Assert.Equal(
                 "SerNo: 20417, NodeId: 1, Blink: 0\r\nSerNo: 20418, NodeId: 2, Blink: 0\r\nSerNo: 20533, NodeId: 4, Blink: 0",
                 Answer("YU?"));
@@ -169,25 +150,25 @@ public class CraneTests
         ProgramSession.Run("space5000", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<CraneUserControl>(session, "craneButton");
-            Open<VehicleInformationUserControl>(session, "vehicleInformationButton");
+            session.Open<CraneUserControl>("craneButton");
+            session.Open<VehicleInformationUserControl>("vehicleInformationButton");
 
-            Assert.Equal("Scania R450", Text(session, "nameTextBox"));
-            Assert.Equal("Front, Rotated 180°", Text(session, "mountingTextBox"));
-            Assert.Equal("8000 kg", Text(session, "truckFrontWeightTextBox"));
-            Assert.Equal("9500 kg", Text(session, "truckRearWeightTextBox"));
-            Assert.Equal("2 Front Axles with Rear Bogie", Text(session, "truckTypeTextBox"));
-            Assert.Equal("1350 mm", Text(session, "firstToSecondAxleTextBox"));
-            Assert.Equal("4200 mm", Text(session, "wheelBaseTextBox"));
-            Assert.Equal("2100 mm", Text(session, "vehicleWidthTextBox"));
-            Assert.Equal("1250 mm", Text(session, "centreToFrontAxleTextBox"));
-            Assert.Equal("LegBox1 P2.3 24V", Text(session, "trailerChannelTextBox"));
-            Assert.Equal("3000 kg", Text(session, "trailerFrontWeightTextBox"));
-            Assert.Equal("3500 kg", Text(session, "trailerRearWeightTextBox"));
-            Assert.True(Checked(session, "auxStabCheckBox"));
-            Assert.Equal("1500 mm", Text(session, "centreToAuxTextBox"));
-            Assert.True(Checked(session, "frontStabCheckBox"));
-            Assert.Equal("1200 mm", Text(session, "centreToFrontStabTextBox"));
+            Assert.Equal("Scania R450", session.Text("nameTextBox"));
+            Assert.Equal("Front, Rotated 180°", session.Text("mountingTextBox"));
+            Assert.Equal("8000 kg", session.Text("truckFrontWeightTextBox"));
+            Assert.Equal("9500 kg", session.Text("truckRearWeightTextBox"));
+            Assert.Equal("2 Front Axles with Rear Bogie", session.Text("truckTypeTextBox"));
+            Assert.Equal("1350 mm", session.Text("firstToSecondAxleTextBox"));
+            Assert.Equal("4200 mm", session.Text("wheelBaseTextBox"));
+            Assert.Equal("2100 mm", session.Text("vehicleWidthTextBox"));
+            Assert.Equal("1250 mm", session.Text("centreToFrontAxleTextBox"));
+            Assert.Equal("LegBox1 P2.3 24V", session.Text("trailerChannelTextBox"));
+            Assert.Equal("3000 kg", session.Text("trailerFrontWeightTextBox"));
+            Assert.Equal("3500 kg", session.Text("trailerRearWeightTextBox"));
+            Assert.True(session.Checked("auxStabCheckBox"));
+            Assert.Equal("1500 mm", session.Text("centreToAuxTextBox"));
+            Assert.True(session.Checked("frontStabCheckBox"));
+            Assert.Equal("1200 mm", session.Text("centreToFrontStabTextBox"));
 
             session.WaitUntil(() => session.Find<CheckBox>("trailerConnectedCheckBox").Checked, "the trailer connected");
             Answer(Variables.TrailerConnection + "=0");
@@ -199,14 +180,14 @@ public class CraneTests
         ProgramSession.Run("olp", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<CraneUserControl>(session, "craneButton");
-            Open<WinchUserControl>(session, "winchButton");
+            session.Open<CraneUserControl>("craneButton");
+            session.Open<WinchUserControl>("winchButton");
 
-            Assert.Equal("5", Text(session, "winchChannelTextBox"));
-            Assert.Equal("Inner Boom", Text(session, "winchPositionTextBox"));
+            Assert.Equal("5", session.Text("winchChannelTextBox"));
+            Assert.Equal("Inner Boom", session.Text("winchPositionTextBox"));
             session.WaitUntil(() => session.Find<TextBox>("winchLoadTextBox").Text == "35 %", "the winch load");
-            Assert.Equal("On", Text(session, "winchLoadSwitchTextBox"));
-            Assert.Equal("Off", Text(session, "winchTopPositionTextBox"));
+            Assert.Equal("On", session.Text("winchLoadSwitchTextBox"));
+            Assert.Equal("Off", session.Text("winchTopPositionTextBox"));
 
             Answer(Variables.WinchLoad + "=50");
             session.WaitUntil(() => session.Find<TextBox>("winchLoadTextBox").Text == "50 %", "the new winch load");
@@ -217,19 +198,19 @@ public class CraneTests
         ProgramSession.Run("olp", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<TimersUserControl>(session, "timersButton");
+            session.Open<TimersUserControl>("timersButton");
 
             // The controller counts minutes.
-            Assert.Equal("100", Text(session, "totalTimeTextBox"));
-            Assert.Equal("2", Text(session, "dumpTimeTextBox"));
-            Assert.Equal("20", Text(session, "serviceTotalTimeLeftTextBox"));
-            Assert.Equal("480", Text(session, "serviceLiftsLeftTextBox"));
-            Assert.Equal("1520", Text(session, "liftCounterTextBox"));
-            Assert.Equal("3", Text(session, "innerBoomOlpCounterTextBox"));
-            Assert.Equal("410", Text(session, "powerOnCounterTextBox"));
-            Assert.Equal("GT 125", Text(session, "craneTypeTextBox"));
-            Assert.Equal("GT125-0417", Text(session, "craneSerialNuberTextBox"));
-            Assert.Equal($" {DateTime.Today.ToShortDateString()} \n", Text(session, "currentDateTextBox"));
+            Assert.Equal("100", session.Text("totalTimeTextBox"));
+            Assert.Equal("2", session.Text("dumpTimeTextBox"));
+            Assert.Equal("20", session.Text("serviceTotalTimeLeftTextBox"));
+            Assert.Equal("480", session.Text("serviceLiftsLeftTextBox"));
+            Assert.Equal("1520", session.Text("liftCounterTextBox"));
+            Assert.Equal("3", session.Text("innerBoomOlpCounterTextBox"));
+            Assert.Equal("410", session.Text("powerOnCounterTextBox"));
+            Assert.Equal("GT 125", session.Text("craneTypeTextBox"));
+            Assert.Equal("GT125-0417", session.Text("craneSerialNuberTextBox"));
+            Assert.Equal($" {DateTime.Today.ToShortDateString()} \n", session.Text("currentDateTextBox"));
         });
 
     [Fact]
@@ -237,17 +218,17 @@ public class CraneTests
         ProgramSession.Run("smolp", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<ServiceResetUserControl>(session, "serviceResetButton");
+            session.Open<ServiceResetUserControl>("serviceResetButton");
 
             Assert.Equal(20, Value(session, "totalTimeLeftResetNumericUpDown"));
             Assert.Equal(480, Value(session, "liftsLeftResetNumericUpDown"));
-            var history = Text(session, "serviceHistoryRichTextBox");
+            var history = session.Text("serviceHistoryRichTextBox");
             Assert.Contains($" {new DateTime(2024, 3, 12).ToShortDateString()} \t 41\n", history);
             Assert.Contains($" {new DateTime(2025, 9, 1).ToShortDateString()} \t 75\n", history);
 
-            Set(session, "totalTimeLeftResetNumericUpDown", 1500);
-            Set(session, "useTimeLeftResetNumericUpDown", 500);
-            Set(session, "liftsLeftResetNumericUpDown", 9000);
+            session.Set("totalTimeLeftResetNumericUpDown", 1500);
+            session.Set("useTimeLeftResetNumericUpDown", 500);
+            session.Set("liftsLeftResetNumericUpDown", 9000);
             session.Click("resetServiceButton");
             Assert.Equal("Service Reset?: Do you want to reset service?", session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal("Saved: Changes have been saved successfully.", session.AnswerMessageBox());
@@ -257,7 +238,7 @@ public class CraneTests
             Assert.Equal("9000", Held(Config.Timers.ServiceLiftsLeft));
             Assert.Equal(1500, Value(session, "totalTimeLeftResetNumericUpDown"));
             // The service is noted at the present total time, 6000 minutes.
-            Assert.Contains($" {DateTime.Today.ToShortDateString()} \t 100\n", Text(session, "serviceHistoryRichTextBox"));
+            Assert.Contains($" {DateTime.Today.ToShortDateString()} \t 100\n", session.Text("serviceHistoryRichTextBox"));
         });
 
     [Fact]
@@ -265,11 +246,11 @@ public class CraneTests
         ProgramSession.Run("space5000", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<ErrorCodesUserControl>(session, "errorCodesButton");
+            session.Open<ErrorCodesUserControl>("errorCodesButton");
 
-            Assert.Contains("E12 Inner boom pressure sensor", Text(session, "errorCodesRichTextBox"));
-            Assert.Equal("Number of errors: 2", Text(session, "presentErrorsLabel"));
-            Assert.Contains("E12:\t\t7\t\t2", Text(session, "errorCodesCounterRichTextBox"));
+            Assert.Contains("E12 Inner boom pressure sensor", session.Text("errorCodesRichTextBox"));
+            Assert.Equal("Number of errors: 2", session.Text("presentErrorsLabel"));
+            Assert.Contains("E12:\t\t7\t\t2", session.Text("errorCodesCounterRichTextBox"));
 
             session.Click("marchButton");
             session.WaitUntil(() => session.Find<RichTextBox>("errorCodesCounterRichTextBox").Text.Contains("E12:\t\t2\n"), "the March counters");
@@ -293,8 +274,8 @@ public class CraneTests
         ProgramSession.Run("spacex4", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<CraneUserControl>(session, "craneButton");
-            Open<UiUserControl>(session, "userInterfaceButton");
+            session.Open<CraneUserControl>("craneButton");
+            session.Open<UiUserControl>("userInterfaceButton");
             var modules = Answer("YUV");
 
             session.Click("saveButton");
@@ -322,11 +303,11 @@ public class CraneTests
         ProgramSession.Run("olp", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<ErrorCodesUserControl>(session, "errorCodesButton");
+            session.Open<ErrorCodesUserControl>("errorCodesButton");
 
             session.Click("clearErrorCodesButton");
             session.WaitUntil(() => session.Find<RichTextBox>("errorCodesRichTextBox").Text != "Reading...", "the codes read again");
-            Assert.Equal("Number of errors: 2", Text(session, "presentErrorsLabel"));
+            Assert.Equal("Number of errors: 2", session.Text("presentErrorsLabel"));
             Assert.StartsWith("E12 Inner boom pressure sensor", Answer("F"));
         });
 
@@ -335,19 +316,19 @@ public class CraneTests
         ProgramSession.Run("smolp", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<CraneUserControl>(session, "craneButton");
-            Open<OlpUserControl>(session, "olpButton");
-            Set(session, "olpReleaseTimeNumericUpDown", 7);
+            session.Open<CraneUserControl>("craneButton");
+            session.Open<OlpUserControl>("olpButton");
+            session.Set("olpReleaseTimeNumericUpDown", 7);
             session.Click("saveButton");
             Assert.Equal("Save changes?: Do you want to save changes?", session.AnswerMessageBox(DialogResult.No));
             session.WaitUntil(() => session.Find<Button>("saveButton").Enabled, "the save declined");
             Assert.Equal("100", Held(Parameters.OlpReleaseTime));
 
-            Open<CraneUserControl>(session, "backButton");
-            Open<MainMenuUserControl>(session, "backButton");
-            Open<ServiceResetUserControl>(session, "serviceResetButton");
+            session.Open<CraneUserControl>("backButton");
+            session.Open<MainMenuUserControl>("backButton");
+            session.Open<ServiceResetUserControl>("serviceResetButton");
             var history = Answer("NC");
-            Set(session, "totalTimeLeftResetNumericUpDown", 1500);
+            session.Set("totalTimeLeftResetNumericUpDown", 1500);
             session.Click("resetServiceButton");
             Assert.Equal("Service Reset?: Do you want to reset service?", session.AnswerMessageBox(DialogResult.No));
             session.WaitUntil(() => session.Find<Button>("resetServiceButton").Enabled, "the reset declined");

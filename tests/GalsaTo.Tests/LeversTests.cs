@@ -1,10 +1,10 @@
-using System.Reflection;
 using Config;
 using GalsaTo.Views.DataView;
 using GalsaTo.Views.Levers;
 using GalsaTo.Views.MainMenu;
 using GalsaTo.Views.Overview;
 using PortConnection;
+using static GalsaTo.Tests.ProgramSession;
 
 namespace GalsaTo.Tests;
 
@@ -39,7 +39,7 @@ public class LeversTests
             session.ConnectToMainMenu(port);
             OpenLevers(session);
             session.Click("leverFunctionsButton");
-            WaitForBody<LeverFunctionsUserControl>(session, "the lever functions screen");
+            session.WaitForBody<LeverFunctionsUserControl>("the lever functions screen");
 
             // Channels are shown 1-based; func_dir "0,0,1,0,0,0,1,0,0,0" reverses functions 3 and 7.
             Assert.Equal(["1", "2", "3", "4", "Not in use", "Not in use", "5"], session.OnUi(() =>
@@ -60,8 +60,8 @@ public class LeversTests
             Assert.Equal("Save changes?: Do you want to save changes?", session.AnswerMessageBox(DialogResult.Yes));
             session.WaitUntil(() => session.Find<Button>("saveButton").Enabled, "the save to finish");
 
-            Assert.Equal("0,1,2,3,-1,6,4,-1,-1,-1", Read(Parameters.LeverChannel));
-            Assert.Equal("1,0,1,0,0,0,1,0,0,0", Read(Parameters.LeverDirection));
+            Assert.Equal("0,1,2,3,-1,6,4,-1,-1,-1", Held(Parameters.LeverChannel));
+            Assert.Equal("1,0,1,0,0,0,1,0,0,0", Held(Parameters.LeverDirection));
             var backup = BackupManager.LoadBackupFile(ConnectionManager.GetConnection().CurrentVersion)[DateTime.Now.ToString("yyyy-MM-dd")];
             Assert.Contains(backup.Values, entry => entry.TryGetValue("lev_ad_chan", out var channels) &&
                                                     channels == "0,1,2,3,-1,6,4,-1,-1,-1" && entry["func_dir"] == "1,0,1,0,0,0,1,0,0,0");
@@ -69,7 +69,7 @@ public class LeversTests
             // A changed channel or direction sends the technician on to calibration.
             session.Click("backButton");
             Assert.Equal("Warning: Parameters have been changed! Lever calibration is needed.", session.AnswerMessageBox());
-            WaitForBody<LeverCalibrationUserControl>(session, "the lever calibration screen");
+            session.WaitForBody<LeverCalibrationUserControl>("the lever calibration screen");
         });
 
     [Fact]
@@ -79,7 +79,7 @@ public class LeversTests
             session.ConnectToMainMenu(port);
             OpenLevers(session);
             session.Click("leverFunctionsButton");
-            WaitForBody<LeverFunctionsUserControl>(session, "the lever functions screen");
+            session.WaitForBody<LeverFunctionsUserControl>("the lever functions screen");
             Assert.Equal(["Winch", "Tool 3"], session.OnUi(() => new[] { session.Find<Label>("function5Label").Text, session.Find<Label>("function8Label").Text }));
             Assert.False(session.OnUi(() => session.Find<ComboBox>("function9LeverChannelComboBox").Visible));
 
@@ -92,11 +92,11 @@ public class LeversTests
             session.Click("saveButton");
             Assert.Equal("Save changes?: Do you want to save changes?", session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal("Saved: Changes have been saved successfully.", session.AnswerMessageBox());
-            Assert.Equal("0,1,2,3,4,-1,-1,-1", Read(Parameters.LeverChannel));
+            Assert.Equal("0,1,2,3,4,-1,-1,-1", Held(Parameters.LeverChannel));
 
             session.WaitUntil(() => session.Find<Button>("saveButton").Enabled, "the save to finish");
             session.Click("backButton");
-            WaitForBody<LeversUserControl>(session, "the levers screen");
+            session.WaitForBody<LeversUserControl>("the levers screen");
         });
 
     [Fact]
@@ -106,7 +106,7 @@ public class LeversTests
             session.ConnectToMainMenu(port);
             OpenLevers(session);
             session.Click("leverCalibrationButton");
-            WaitForBody<LeverCalibrationUserControl>(session, "the lever calibration screen");
+            session.WaitForBody<LeverCalibrationUserControl>("the lever calibration screen");
 
             session.Click("nextButton");
             session.WaitUntil(() => session.Find<Label>("informationLabel").Text == "Move SLEW lever center", "the first prompt");
@@ -143,12 +143,12 @@ public class LeversTests
             }
             Assert.Equal("Success: Calibration has been successfully completed.Finished! Check if all functions are right place and move in right direction on crane!",
                 session.AnswerMessageBox());
-            WaitForBody<LeversUserControl>(session, "the levers screen");
+            session.WaitForBody<LeversUserControl>("the levers screen");
 
             // Offset = centre; positive range = first extreme - centre, negative = second - centre.
-            Assert.Equal("121,122,123,124,128,128,127,128,128,128", Read(Parameters.LeverOffset));
-            Assert.Equal("-101,-102,97,-104,-100,-100,93,-100,-100,-100", Read(Parameters.LeverPositiveRange));
-            Assert.Equal("99,98,-103,96,100,100,-107,100,100,100", Read(Parameters.LeverNegativeRange));
+            Assert.Equal("121,122,123,124,128,128,127,128,128,128", Held(Parameters.LeverOffset));
+            Assert.Equal("-101,-102,97,-104,-100,-100,93,-100,-100,-100", Held(Parameters.LeverPositiveRange));
+            Assert.Equal("99,98,-103,96,100,100,-107,100,100,100", Held(Parameters.LeverNegativeRange));
         });
 
     [Fact]
@@ -241,24 +241,23 @@ public class LeversTests
         ProgramSession.Run("olp", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            session.OnUi(() => session.Find<Button>("dataViewButton").PerformClick());
-            WaitForBody<DataViewUserControl>(session, "the data view");
+            session.Open<DataViewUserControl>("dataViewButton");
 
             // The search narrows the list by name; a row shows the value's number and the name.
             session.OnUi(() =>
             {
                 session.Find<TextBox>("searchTextBox").Text = "lev_ad";
-                Invoke(session.Find<TextBox>("searchTextBox"), "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                Raise(session.Find<TextBox>("searchTextBox"), "OnKeyDown", new KeyEventArgs(Keys.Enter));
             });
             var number = Parameters.LeverChannel.Substring(1);
             Assert.Equal([number, "lev_ad_chan"], session.OnUi(() => Rows(session)));
-            session.OnUi(() => Invoke(session.Find<Panel>("namesPanel").Controls[0], "OnClick", EventArgs.Empty));
+            session.OnUi(() => Raise(session.Find<Panel>("namesPanel").Controls[0], "OnClick", EventArgs.Empty));
             session.WaitUntil(() => session.Find<TextBox>("dataViewNameTextBox").Text == "lev_ad_chan" &&
                                     session.Find<TextBox>("dataViewDataTextBox").Text == "0,1,2,3,-1,-1,4,-1,-1,-1", "the parameter's value");
 
             session.OnUi(() => session.Find<Button>("variablesButton").PerformClick());
             Assert.Contains("anin", session.OnUi(() => Rows(session)));
-            session.OnUi(() => Invoke(session.Find<Panel>("namesPanel").Controls.Cast<Control>().Single(row => row.Text == "anin"), "OnClick", EventArgs.Empty));
+            session.OnUi(() => Raise(session.Find<Panel>("namesPanel").Controls.Cast<Control>().Single(row => row.Text == "anin"), "OnClick", EventArgs.Empty));
             session.WaitUntil(() => Near(session.Find<TextBox>("dataViewDataTextBox").Text.Split(',').ElementAtOrDefault(6) ?? "", 200), "the variable's value");
             var shown = session.OnUi(() => session.Find<TextBox>("dataViewDataTextBox").Text);
             session.WaitUntil(() => session.Find<TextBox>("dataViewDataTextBox").Text != shown, "the variable to move");
@@ -269,20 +268,12 @@ public class LeversTests
 
     private static void OpenLevers(ProgramSession session)
     {
-        session.OnUi(() => session.Find<Button>("leversButton").PerformClick());
-        WaitForBody<LeversUserControl>(session, "the levers screen");
+        session.Open<LeversUserControl>("leversButton");
     }
-
-    private static void WaitForBody<T>(ProgramSession session, string what) where T : Control =>
-        session.WaitUntil(() => session.View<T>() is { } view && view.Controls.Find("bodyPanel", true).Single().Visible, what);
-
-    /// <summary>The stand-in's value for a command, read over the program's own line.</summary>
-    private static string Read(string command) =>
-        ConnectionManager.GetConnection().ReadData(command).Split('=')[1].Trim();
 
     /// <summary>Holds one analog input at a reading and the others at 128, as a technician moves one lever.</summary>
     private static void SetAnalogInput(int channel, int reading) =>
-        ConnectionManager.GetConnection().ReadData(
+        Answer(
             $"{Variables.Anin}={string.Join(",", Enumerable.Range(0, 8).Select(i => i == channel ? reading : 128))}");
 
     /// <summary>A live value within 1 of the expected one, whatever unit follows the number.</summary>
@@ -296,8 +287,4 @@ public class LeversTests
 
     private static string[] Rows(ProgramSession session) =>
         session.Find<Panel>("namesPanel").Controls.Cast<Control>().OrderBy(row => row.Left).Select(row => row.Text).ToArray();
-
-    /// <summary>Raises a control's event as the mouse or keyboard does.</summary>
-    private static void Invoke(Control control, string method, EventArgs args) =>
-        typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(control, [args]);
 }

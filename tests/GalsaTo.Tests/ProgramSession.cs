@@ -213,9 +213,37 @@ public sealed class ProgramSession : MarshalByRefObject
             Find<ComboBox>("portComboBox").SelectedItem = portName;
             Find<Button>("connectButton").PerformClick();
         });
-        WaitUntil(() => FindView<GalsaTo.Views.MainMenu.MainMenuUserControl>(_form) is { } menu &&
-                        menu.Controls.Find("bodyPanel", true).Single().Visible, "the main menu");
+        WaitForBody<GalsaTo.Views.MainMenu.MainMenuUserControl>("the main menu");
     }
+
+    /// <summary>Waits until the view of that type has loaded and shows its body panel.</summary>
+    public void WaitForBody<T>(string? what = null) where T : Control =>
+        WaitUntil(() => FindView<T>(_form) is { } view && view.Controls.Find("bodyPanel", true).Single().Visible,
+            what ?? typeof(T).Name);
+
+    /// <summary>Clicks a button that opens a view and waits until the view has loaded.</summary>
+    public void Open<T>(string button) where T : Control
+    {
+        OnUi(() => Find<Button>(button).PerformClick());
+        WaitForBody<T>();
+    }
+
+    public string Text(string name) => OnUi(() => Find<Control>(name).Text);
+
+    public bool Checked(string name) => OnUi(() => Find<CheckBox>(name).Checked);
+
+    public void Set(string name, decimal value) => OnUi(() => Find<NumericUpDown>(name).Value = value);
+
+    /// <summary>The stand-in's answer to a command, over the program's own line.</summary>
+    public static string Answer(string command) => PortConnection.ConnectionManager.GetConnection().ReadData(command);
+
+    /// <summary>What the stand-in holds for a table command such as "p12": the text after "=".</summary>
+    public static string Held(string command) => Answer(command).Split('=')[1].Trim();
+
+    /// <summary>Raises a control's event as the mouse or keyboard does.</summary>
+    public static void Raise(Control control, string method, EventArgs e) =>
+        typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, [e.GetType()], null)!
+            .Invoke(control, [e]);
 
     private static Process StartStandIn(string system, string portName)
     {

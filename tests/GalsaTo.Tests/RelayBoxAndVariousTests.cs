@@ -1,4 +1,3 @@
-using System.Reflection;
 using Config;
 using GalsaTo.Forms;
 using GalsaTo.Views.LoadFromFile;
@@ -8,6 +7,7 @@ using GalsaTo.Views.Support;
 using GalsaTo.Views.Terminal;
 using GalsaTo.Views.Various;
 using PortConnection;
+using static GalsaTo.Tests.ProgramSession;
 
 namespace GalsaTo.Tests;
 
@@ -17,14 +17,6 @@ namespace GalsaTo.Tests;
 /// </summary>
 public class RelayBoxAndVariousTests
 {
-    private static string Read(string command) => ConnectionManager.GetConnection().ReadData(command);
-
-    private static string Value(string command) => Read(command).Split('=')[1].Trim();
-
-    private static void Raise(Control control, string method, EventArgs e) =>
-        typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, [e.GetType()], null)!
-            .Invoke(control, [e]);
-
     /// <summary>A key pressed in the main window, as its KeyDown (KeyPreview) sees it.</summary>
     private static void PressOnForm(ProgramSession session, Keys keys) =>
         session.OnUi(() => Raise(Application.OpenForms.OfType<MainForm>().Single(), "OnKeyDown", new KeyEventArgs(keys)));
@@ -38,13 +30,6 @@ public class RelayBoxAndVariousTests
             Raise(textBox, "OnKeyDown", new KeyEventArgs(Keys.Return));
         });
 
-    private static bool Loaded<T>(ProgramSession session) where T : Control =>
-        session.View<T>() is { } view && view.Controls.Find("bodyPanel", true).Single().Visible;
-
-    private static bool Checked(ProgramSession session, string name) => session.OnUi(() => session.Find<CheckBox>(name).Checked);
-
-    private static string Shown(ProgramSession session, string name) => session.OnUi(() => session.Find<Control>(name).Text);
-
     private static bool BackupHolds(string name, string value) =>
         BackupManager.LoadBackupFile(ConnectionManager.GetConnection().CurrentVersion).Values
             .SelectMany(times => times.Values).Any(entry => entry.TryGetValue(name, out var held) && held == value);
@@ -55,25 +40,25 @@ public class RelayBoxAndVariousTests
         {
             session.ConnectToMainMenu(port);
             session.Click("relayBoxButton");
-            session.WaitUntil(() => Loaded<RelayBoxUserControl>(session), "the relay box");
+            session.WaitForBody<RelayBoxUserControl>("the relay box");
 
             // System on drives relay 1, error relays 2 and 3; the output has relays 1 and 3 on.
-            Assert.Equal([true, true, true, false], new[] { 1, 2, 3, 4 }.Select(relay => Checked(session, $"relay{relay}InUseCheckBox")));
+            Assert.Equal([true, true, true, false], new[] { 1, 2, 3, 4 }.Select(relay => session.Checked($"relay{relay}InUseCheckBox")));
             session.WaitUntil(() => session.Find<CheckBox>("relay1ActiveCheckBox").Checked, "relay 1 active");
-            Assert.True(Checked(session, "relay3ActiveCheckBox"));
-            Assert.False(Checked(session, "relay2ActiveCheckBox"));
+            Assert.True(session.Checked("relay3ActiveCheckBox"));
+            Assert.False(session.Checked("relay2ActiveCheckBox"));
 
             session.Click("relay4Button");
             session.WaitUntil(() => Application.OpenForms.OfType<RelayFunctionSelectionFrom>().Any(form => form.Visible), "the relay function selection");
-            Assert.Equal("1", Shown(session, "relayBoxNumberTextBox"));
-            Assert.Equal("4", Shown(session, "relayNumberTextBox"));
-            Assert.False(Checked(session, "RelayDumpOn"));
+            Assert.Equal("1", session.Text("relayBoxNumberTextBox"));
+            Assert.Equal("4", session.Text("relayNumberTextBox"));
+            Assert.False(session.Checked("RelayDumpOn"));
             session.OnUi(() => Raise(session.Find<CheckBox>("RelayDumpOn"), "OnClick", EventArgs.Empty));
             session.Click("saveButton");
             Assert.Equal("Settings changed: Save changes and exit?", session.AnswerMessageBox());
 
             session.WaitUntil(() => session.Find<CheckBox>("relay4InUseCheckBox").Checked, "relay 4 in use");
-            Assert.Equal("8", Value(Parameters.RelayDumpOn));
+            Assert.Equal("8", Held(Parameters.RelayDumpOn));
         });
 
     [Fact]
@@ -82,21 +67,21 @@ public class RelayBoxAndVariousTests
         {
             session.ConnectToMainMenu(port);
             session.Click("relayBoxButton");
-            session.WaitUntil(() => Loaded<RelayBox4000UserControl>(session), "the XSDrive relay box");
+            session.WaitForBody<RelayBox4000UserControl>("the XSDrive relay box");
 
             // Relay 5 holds a function the catalogue lacks, so it shows as not in use.
             Assert.Equal(["System", "System", "Remote", "Not In Use", "Not In Use"],
-                new[] { 1, 2, 3, 4, 5 }.Select(relay => Shown(session, $"relay{relay}AComboBox")));
-            Assert.Equal(["System On", "OLP", "Remote On"], new[] { 1, 2, 3 }.Select(relay => Shown(session, $"relay{relay}BComboBox")));
-            Assert.Equal(["Latching", "Momentary", "Momentary"], new[] { 1, 2, 3 }.Select(relay => Shown(session, $"relay{relay}TypeComboBox")));
-            Assert.Equal([true, true, false], new[] { 1, 2, 3 }.Select(relay => Checked(session, $"relay{relay}EmergencyRelatedCheckBox")));
+                new[] { 1, 2, 3, 4, 5 }.Select(relay => session.Text($"relay{relay}AComboBox")));
+            Assert.Equal(["System On", "OLP", "Remote On"], new[] { 1, 2, 3 }.Select(relay => session.Text($"relay{relay}BComboBox")));
+            Assert.Equal(["Latching", "Momentary", "Momentary"], new[] { 1, 2, 3 }.Select(relay => session.Text($"relay{relay}TypeComboBox")));
+            Assert.Equal([true, true, false], new[] { 1, 2, 3 }.Select(relay => session.Checked($"relay{relay}EmergencyRelatedCheckBox")));
             // The box status marks relays 1 and 3 on.
             session.WaitUntil(() => session.Find<CheckBox>("relay1ActiveCheckBox").Checked, "relay 1 active");
-            Assert.True(Checked(session, "relay3ActiveCheckBox"));
-            Assert.False(Checked(session, "relay2ActiveCheckBox"));
+            Assert.True(session.Checked("relay3ActiveCheckBox"));
+            Assert.False(session.Checked("relay2ActiveCheckBox"));
 
             session.OnUi(() => session.Find<ComboBox>("relay4AComboBox").SelectedIndex = 2);
-            Assert.Equal("System On", Shown(session, "relay4BComboBox"));
+            Assert.Equal("System On", session.Text("relay4BComboBox"));
             session.OnUi(() =>
             {
                 var box = session.Find<ComboBox>("relay4BComboBox");
@@ -107,13 +92,13 @@ public class RelayBoxAndVariousTests
             Assert.Equal("Save changes?: Do you want to save changes?", session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal("Saved: Changes have been saved successfully.", session.AnswerMessageBox());
 
-            Assert.Equal("AR: 0,1,3,2,11,0,0", Read("AR0,1,3"));
-            Assert.Equal("AR: 0,3,3,1,0,0,0", Read("AR0,3,3"));
+            Assert.Equal("AR: 0,1,3,2,11,0,0", Answer("AR0,1,3"));
+            Assert.Equal("AR: 0,3,3,1,0,0,0", Answer("AR0,3,3"));
             // Latching with emergency stop.
-            Assert.Equal("AR: 0,6,1,4,0,0,0", Read("AR0,6,1"));
-            Assert.Equal("AR: 0,1,0,2,1,0,0", Read("AR0,1,0"));
-            Assert.Equal("AR: 0,1,4,0,0,0,0", Read("AR0,1,4"));
-            Assert.Equal("AR: 0,3,4,4,0,0,0", Read("AR0,3,4"));
+            Assert.Equal("AR: 0,6,1,4,0,0,0", Answer("AR0,6,1"));
+            Assert.Equal("AR: 0,1,0,2,1,0,0", Answer("AR0,1,0"));
+            Assert.Equal("AR: 0,1,4,0,0,0,0", Answer("AR0,1,4"));
+            Assert.Equal("AR: 0,3,4,4,0,0,0", Answer("AR0,3,4"));
         });
 
     [Fact]
@@ -122,13 +107,13 @@ public class RelayBoxAndVariousTests
         {
             session.ConnectToMainMenu(port);
             session.Click("variousButton");
-            session.WaitUntil(() => Loaded<VariousOldUserControl>(session), "the various settings");
+            session.WaitForBody<VariousOldUserControl>("the various settings");
 
             Assert.Equal(3, session.OnUi(() => session.Find<NumericUpDown>("dumpTimeNumericUpDown").Value));
             Assert.Equal(80, session.OnUi(() => session.Find<NumericUpDown>("pumpFlowNumericUpDown").Value));
-            Assert.Equal("250", Shown(session, "basketMaxLoadTextBox"));
-            Assert.Equal("Not active", Shown(session, "platformActiveTextBox"));
-            Assert.False(Checked(session, "automaticPowerOffDisableCheckBox"));
+            Assert.Equal("250", session.Text("basketMaxLoadTextBox"));
+            Assert.Equal("Not active", session.Text("platformActiveTextBox"));
+            Assert.False(session.Checked("automaticPowerOffDisableCheckBox"));
 
             session.OnUi(() =>
             {
@@ -140,9 +125,9 @@ public class RelayBoxAndVariousTests
             Assert.Equal("Save changes?: Do you want to save changes?", session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal("Saved: Changes have been saved successfully.", session.AnswerMessageBox());
 
-            Assert.Equal("100", Value(Parameters.DumpTime));
-            Assert.Equal("120", Value(Parameters.PumpFlow));
-            Assert.Equal("1", Value(Parameters.AutomaticPowerOffDisable));
+            Assert.Equal("100", Held(Parameters.DumpTime));
+            Assert.Equal("120", Held(Parameters.PumpFlow));
+            Assert.Equal("1", Held(Parameters.AutomaticPowerOffDisable));
             Assert.True(BackupHolds("no_use_time", "100"));
             Assert.True(BackupHolds("pump_flow", "120"));
         });
@@ -153,14 +138,14 @@ public class RelayBoxAndVariousTests
         {
             session.ConnectToMainMenu(port);
             session.Click("variousButton");
-            session.WaitUntil(() => Loaded<VariousNewUserControl>(session), "the various settings");
+            session.WaitForBody<VariousNewUserControl>("the various settings");
 
             Assert.Equal(15, session.OnUi(() => session.Find<NumericUpDown>("dumpTimeNumericUpDown").Value));
             Assert.Equal(30, session.OnUi(() => session.Find<NumericUpDown>("automaticPowerOffNumericUpDown").Value));
             Assert.Equal(1, session.OnUi(() => session.Find<NumericUpDown>("crane90HornNumericUpDown").Value));
-            Assert.Equal("30", Shown(session, "powerOffTimeTextBox"));
+            Assert.Equal("30", session.Text("powerOffTimeTextBox"));
             // Space X4 here is a MEWP system, so the basket values show.
-            Assert.Equal("250", Shown(session, "basketMaxLoadTextBox"));
+            Assert.Equal("250", session.Text("basketMaxLoadTextBox"));
 
             session.OnUi(() =>
             {
@@ -171,8 +156,8 @@ public class RelayBoxAndVariousTests
             Assert.Equal("Save changes?: Do you want to save changes?", session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal("Saved: Changes have been saved successfully.", session.AnswerMessageBox());
 
-            Assert.Equal("3", Value(Parameters.Olp90Horn));
-            Assert.Equal("45", Value(Parameters.AutomaticPowerOffTime));
+            Assert.Equal("3", Held(Parameters.Olp90Horn));
+            Assert.Equal("45", Held(Parameters.AutomaticPowerOffTime));
             Assert.True(BackupHolds("prew_horn_on", "3"));
             Assert.True(BackupHolds("apo_time", "45"));
         });
@@ -185,7 +170,7 @@ public class RelayBoxAndVariousTests
             session.Click("contactUsButton");
             session.WaitUntil(() => session.View<SupportUserControl>() != null, "the support view");
 
-            Assert.Equal("support@vendor.example", Shown(session, "emailTextBox"));
+            Assert.Equal("support@vendor.example", session.Text("emailTextBox"));
 
             session.Click("backButton");
             session.WaitUntil(() => session.View<MainMenuUserControl>() != null, "the main menu");
@@ -201,9 +186,9 @@ public class RelayBoxAndVariousTests
 
             Type(session, "sendTextBox", "p0=95");
 
-            Assert.Equal("olp_lim = 95\n", Shown(session, "dataRichTextBox"));
-            Assert.Equal("", Shown(session, "sendTextBox"));
-            Assert.Equal("95", Value("p0"));
+            Assert.Equal("olp_lim = 95\n", session.Text("dataRichTextBox"));
+            Assert.Equal("", session.Text("sendTextBox"));
+            Assert.Equal("95", Held("p0"));
         });
 
     [Fact]
@@ -212,18 +197,18 @@ public class RelayBoxAndVariousTests
         {
             session.ConnectToMainMenu(port);
             // Changed after the first connection's backup was taken.
-            Read("p0=77");
+            Answer("p0=77");
             PressOnForm(session, Keys.Control | Keys.End);
             session.WaitUntil(() => session.View<LoadFromFileUserControl>() != null, "load from file");
 
             session.OnUi(() => ((Button)session.Find<Panel>("dateScrollablePanel").Controls[0]).PerformClick());
             session.OnUi(() => ((Button)session.Find<Panel>("timeScrollablePanel").Controls[0]).PerformClick());
-            Assert.Contains("olp_lim: 100\n", Shown(session, "changesRichTextBox"));
+            Assert.Contains("olp_lim: 100\n", session.Text("changesRichTextBox"));
 
             session.Click("saveButton");
             session.WaitUntil(() => session.Find<RichTextBox>("changesRichTextBox").Text == "", "the write back");
 
-            Assert.Equal("100", Value("p0"));
+            Assert.Equal("100", Held("p0"));
             var today = BackupManager.LoadBackupFile(ConnectionManager.GetConnection().CurrentVersion).Values.Single();
             Assert.Equal(2, today.Count);
             Assert.StartsWith("File_", today.Keys.Last());
@@ -236,19 +221,19 @@ public class RelayBoxAndVariousTests
         {
             session.ConnectToMainMenu(port);
             session.Click("relayBoxButton");
-            session.WaitUntil(() => Loaded<RelayBoxUserControl>(session), "the relay box");
+            session.WaitForBody<RelayBoxUserControl>("the relay box");
             session.Click("relay2Button");
             session.WaitUntil(() => Application.OpenForms.OfType<RelayFunctionSelectionFrom>().Any(form => form.Visible), "the relay function selection");
 
             // Error drives relay 2 blinking; nothing is changed yet, and the other relays wait.
-            Assert.True(Checked(session, "RelayError"));
-            Assert.True(Checked(session, "RelayErrorBlink"));
+            Assert.True(session.Checked("RelayError"));
+            Assert.True(session.Checked("RelayErrorBlink"));
             Assert.False(session.OnUi(() => session.Find<Button>("saveButton").Enabled));
             Assert.False(session.OnUi(() => session.Find<Button>("relay1Button").Enabled));
 
             // A function turned off loses its blink.
             session.OnUi(() => Raise(session.Find<CheckBox>("RelayError"), "OnClick", EventArgs.Empty));
-            Assert.False(Checked(session, "RelayErrorBlink"));
+            Assert.False(session.Checked("RelayErrorBlink"));
             Assert.False(session.OnUi(() => session.Find<CheckBox>("RelayErrorBlink").Enabled));
             session.Click("saveButton");
             Assert.Equal("Settings changed: Save changes and exit?", session.AnswerMessageBox(DialogResult.Cancel));
@@ -257,7 +242,7 @@ public class RelayBoxAndVariousTests
 
             session.WaitUntil(() => session.Find<Button>("relay1Button").Enabled, "the relay buttons");
             Assert.Empty(session.OnUi(() => Application.OpenForms.OfType<RelayFunctionSelectionFrom>().ToArray()));
-            Assert.Equal("65542", Value(Parameters.RelayError));
+            Assert.Equal("65542", Held(Parameters.RelayError));
         });
 
     [Fact]
@@ -278,8 +263,8 @@ public class RelayBoxAndVariousTests
             Assert.NotNull(session.View<TerminalUserControl>());
 
             Type(session, "sendTextBox", "  ");
-            Assert.Equal("", Shown(session, "dataRichTextBox"));
-            Assert.Equal("**", Shown(session, "sendTextBox"));
+            Assert.Equal("", session.Text("dataRichTextBox"));
+            Assert.Equal("**", session.Text("sendTextBox"));
 
             // Back goes to the view the terminal was opened from.
             session.Click("backButton");

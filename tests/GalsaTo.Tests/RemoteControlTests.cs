@@ -5,6 +5,7 @@ using GalsaTo.Views.RemoteControl.CombiDriveG2;
 using GalsaTo.Views.RemoteControlXSDrive;
 using Newtonsoft.Json.Linq;
 using PortConnection;
+using static GalsaTo.Tests.ProgramSession;
 
 namespace GalsaTo.Tests;
 
@@ -14,12 +15,9 @@ namespace GalsaTo.Tests;
 /// </summary>
 public class RemoteControlTests
 {
-    private static string Read(string command) =>
-        ConnectionManager.GetConnection().ReadData(command).Split('=')[1].Trim();
-
     /// <summary>The data bytes of the XSDrive table entry, e.g. "57,48,0,0".</summary>
     private static string ReadHandController(string address) =>
-        string.Join(",", ConnectionManager.GetConnection().ReadData("BR" + address).Split(':')[1].Split(',').Skip(3));
+        string.Join(",", Answer("BR" + address).Split(':')[1].Split(',').Skip(3));
 
     private static T Get<T>(ProgramSession session, string name, Func<Control, T> value) =>
         session.OnUi(() => value(session.Find<Control>(name)));
@@ -61,7 +59,7 @@ public class RemoteControlTests
             session.OnUi(() => session.Find<NumericUpDown>("winchBasketNumericUpDown").Value = 15);
             Save(session);
 
-            Assert.Equal("30,30,30,25,25,20,15,20,20,20", Read(Parameters.FunctionSpeedBasket));
+            Assert.Equal("30,30,30,25,25,20,15,20,20,20", Held(Parameters.FunctionSpeedBasket));
             Assert.Equal("30,30,30,25,25,20,15,20,20,20", LastBackup()["func_k_micro_p"]);
         });
 
@@ -79,7 +77,7 @@ public class RemoteControlTests
             session.OnUi(() => session.Find<CheckBox>("negLev3Menu4CheckBox").Checked = true);
             Save(session);
 
-            Assert.Equal("32,0,128,0,0,0,0,0", Read(Parameters.StopLegsNegative));
+            Assert.Equal("32,0,128,0,0,0,0,0", Held(Parameters.StopLegsNegative));
             Assert.Equal("32,0,128,0,0,0,0,0", LastBackup()["stop_legs_n"]);
         });
 
@@ -100,8 +98,8 @@ public class RemoteControlTests
             });
             Save(session);
 
-            Assert.Equal("70", Read(Parameters.AscOuterBoomLimit));
-            Assert.Equal("1", Read(Parameters.AscReleaseMode));
+            Assert.Equal("70", Held(Parameters.AscOuterBoomLimit));
+            Assert.Equal("1", Held(Parameters.AscReleaseMode));
             Assert.Equal("70", LastBackup()["ob_asc_lim"]);
         });
 
@@ -132,7 +130,7 @@ public class RemoteControlTests
             session.OnUi(() => session.Find<NumericUpDown>("ascInnerBoomLimitNumericUpDown").Value = 75);
             Save(session);
 
-            Assert.Equal("75", Read(Parameters.AscInnerBoomLimit));
+            Assert.Equal("75", Held(Parameters.AscInnerBoomLimit));
             Assert.Equal("75", LastBackup()["asc_lim"]);
         });
 
@@ -203,7 +201,7 @@ public class RemoteControlTests
             Save(session);
 
             Assert.Equal("68,0,0,0", ReadHandController("0,7,6"));
-            Assert.Equal("16,17,0,19,18,68,0,0", Read(Parameters.RemoteChannel));
+            Assert.Equal("16,17,0,19,18,68,0,0", Held(Parameters.RemoteChannel));
         });
 
     [Fact]
@@ -224,8 +222,8 @@ public class RemoteControlTests
             });
             Save(session);
 
-            Assert.Equal("100,100,90,90,80,80,70,50", Read(Parameters.FunctionSpeedPositive));
-            Assert.Equal(",40,", Read(Parameters.FunctionSpeedSelection));
+            Assert.Equal("100,100,90,90,80,80,70,50", Held(Parameters.FunctionSpeedPositive));
+            Assert.Equal(",40,", Held(Parameters.FunctionSpeedSelection));
             Assert.Equal("40,0,0,0", ReadHandController("0,6,1"));
         });
 
@@ -259,7 +257,7 @@ public class RemoteControlTests
             session.OnUi(() => session.Find<NumericUpDown>("ascInnerBoomLimitNumericUpDown").Value = 85);
             Save(session);
 
-            Assert.Equal("85", Read(Parameters.AscInnerBoomLimit));
+            Assert.Equal("85", Held(Parameters.AscInnerBoomLimit));
             Assert.Equal("85", LastBackup()["asc_lim"]);
         });
 
@@ -307,7 +305,7 @@ public class RemoteControlTests
             // "V80R Gen1 StabLeg" is valve 174; valve_data.json gives the command that writes it.
             Assert.Equal("174,0,0,0", ReadHandController("0,9,0"));
             Assert.Equal("4,0,0,0", ReadHandController("0,10,0"));
-            Assert.Equal("45,3,4", Read(Parameters.StopToolLoadPosNeg));
+            Assert.Equal("45,3,4", Held(Parameters.StopToolLoadPosNeg));
         });
 
     [Fact]

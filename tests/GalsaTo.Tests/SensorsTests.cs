@@ -5,6 +5,7 @@ using GalsaTo.Views.MainMenu;
 using GalsaTo.Views.Sensors;
 using GalsaTo.Views.Stability;
 using PortConnection;
+using static GalsaTo.Tests.ProgramSession;
 
 namespace GalsaTo.Tests;
 
@@ -20,46 +21,27 @@ public class SensorsTests
     /// <summary>Main menu → Sensors; the sensors buttons the system shows, in designer order.</summary>
     private static string[] OpenSensors(ProgramSession session)
     {
-        session.OnUi(() => session.Find<Button>("sensorsButton").PerformClick());
-        session.WaitUntil(() => session.View<SensorsUserControl>() is { } view && Body(view), "the sensors screen");
+        session.Open<SensorsUserControl>("sensorsButton");
         return session.OnUi(() => new[] { "legBoxButton", "lengthSensorsButton", "boomBoxButton", "tiltSensorButton", "slewSensorButton", "pressureSensorButton" }
             .Where(name => session.Find<Button>(name).Visible).ToArray());
-    }
-
-    /// <summary>Clicks a button and waits until the view it opens has loaded.</summary>
-    private static void Open<T>(ProgramSession session, string button) where T : Control
-    {
-        session.OnUi(() => session.Find<Button>(button).PerformClick());
-        session.WaitUntil(() => session.View<T>() is { } view && Body(view), typeof(T).Name);
     }
 
     /// <summary>Back from a sensor screen to the sensors screen.</summary>
     private static void Back(ProgramSession session)
     {
         WaitEnabled(session, "backButton");
-        session.OnUi(() => session.Find<Button>("backButton").PerformClick());
-        session.WaitUntil(() => session.View<SensorsUserControl>() is { } view && Body(view), "the sensors screen");
+        session.Open<SensorsUserControl>("backButton");
     }
 
     /// <summary>A save disables the screen's buttons until its last message box has closed.</summary>
     private static void WaitEnabled(ProgramSession session, string button) =>
         session.WaitUntil(() => session.Find<Button>(button).Enabled, $"{button} to be enabled");
 
-    private static bool Body(Control view) => view.Controls.Find("bodyPanel", true).Single().Visible;
-
-    private static string Text(ProgramSession session, string name) => session.OnUi(() => session.Find<Control>(name).Text);
-
     private static void Choose(ProgramSession session, string comboBox, string value) => session.OnUi(() =>
     {
         var box = session.Find<ComboBox>(comboBox);
         box.SelectedItem = box.Items.Cast<ComboBoxItem>().Single(item => item.Value == value);
     });
-
-    private static void Set(ProgramSession session, string numericUpDown, decimal value) =>
-        session.OnUi(() => session.Find<NumericUpDown>(numericUpDown).Value = value);
-
-    /// <summary>The value a table command ("p12") reads from the stand-in.</summary>
-    private static string Read(string command) => ConnectionManager.GetConnection().ReadData(command).Split('=')[1].Trim();
 
     /// <summary>
     /// Holds a live variable (one that moves between reads, stubs/controller/systems/areas/levers.json)
@@ -68,14 +50,14 @@ public class SensorsTests
     /// </summary>
     private static string Hold(string command)
     {
-        var value = Read(command);
-        ConnectionManager.GetConnection().ReadData($"{command}={value}");
+        var value = Held(command);
+        Answer($"{command}={value}");
         return value;
     }
 
     /// <summary>The line of a module list ("YS?", "X?", "YL?") for one serial number.</summary>
     private static string Module(string list, string serNo) =>
-        ConnectionManager.GetConnection().ReadData(list).Split(["\r\n"], StringSplitOptions.None)
+        Answer(list).Split(["\r\n"], StringSplitOptions.None)
             .Single(line => line.StartsWith($"SerNo:{serNo},"));
 
     /// <summary>Whether today's backups hold an entry with all these values.</summary>
@@ -90,12 +72,12 @@ public class SensorsTests
             session.ConnectToMainMenu(port);
             // Space X4 has leg boxes, LEN sensors and boom boxes, so no tilt sensors.
             Assert.Equal(new[] { "legBoxButton", "lengthSensorsButton", "boomBoxButton", "slewSensorButton", "pressureSensorButton" }, OpenSensors(session));
-            Open<LenUserControl>(session, "lengthSensorsButton");
+            session.Open<LenUserControl>("lengthSensorsButton");
 
-            Assert.Equal("2701", Text(session, "length1SernoTextBox"));
-            Assert.Equal("1523 mm", Text(session, "length1ValueTextBox"));
-            Assert.Equal("Crane Valve Side", Text(session, "length1ComboBox"));
-            Assert.Equal("Slew Sensor", Text(session, "length3ComboBox"));
+            Assert.Equal("2701", session.Text("length1SernoTextBox"));
+            Assert.Equal("1523 mm", session.Text("length1ValueTextBox"));
+            Assert.Equal("Crane Valve Side", session.Text("length1ComboBox"));
+            Assert.Equal("Slew Sensor", session.Text("length3ComboBox"));
             Assert.False(session.OnUi(() => session.Find<GroupBox>("len4GroupBox").Visible));
 
             // The leg locations are Space X4's own.
@@ -113,12 +95,12 @@ public class SensorsTests
         {
             session.ConnectToMainMenu(port);
             OpenSensors(session);
-            Open<BoomBoxUserControl>(session, "boomBoxButton");
+            session.Open<BoomBoxUserControl>("boomBoxButton");
 
-            Assert.Equal("3101", Text(session, "boomBox1SernoTextBox"));
-            Assert.Equal("Inner Boom", Text(session, "boomBox1ComboBox"));
-            Assert.Equal(12.3.ToString("0.0") + "°", Text(session, "boomBox1ValueTextBox"));
-            Assert.Equal((-4.5).ToString("0.0") + "°", Text(session, "boomBox2ValueTextBox"));
+            Assert.Equal("3101", session.Text("boomBox1SernoTextBox"));
+            Assert.Equal("Inner Boom", session.Text("boomBox1ComboBox"));
+            Assert.Equal(12.3.ToString("0.0") + "°", session.Text("boomBox1ValueTextBox"));
+            Assert.Equal((-4.5).ToString("0.0") + "°", session.Text("boomBox2ValueTextBox"));
 
             Choose(session, "boomBox2ComboBox", "4");
             session.Click("saveButton");
@@ -126,7 +108,7 @@ public class SensorsTests
             Assert.Equal(Saved, session.AnswerMessageBox());
             Assert.Contains("BoxNo:4,", Module("X?", "3102"));
             // The screen is read again after the save.
-            Assert.Equal("Jib", Text(session, "boomBox2ComboBox"));
+            Assert.Equal("Jib", session.Text("boomBox2ComboBox"));
         });
 
     [Fact]
@@ -136,10 +118,10 @@ public class SensorsTests
             session.ConnectToMainMenu(port);
             // Leg boxes without a boom box: tilt sensors, and a slew sensor.
             Assert.Equal(new[] { "legBoxButton", "tiltSensorButton", "slewSensorButton", "pressureSensorButton" }, OpenSensors(session));
-            Open<LegboxUserControl>(session, "legBoxButton");
+            session.Open<LegboxUserControl>("legBoxButton");
 
-            Assert.Equal("4601", Text(session, "legbox1SernoTextBox"));
-            Assert.Equal("Auxiliary Right Side", Text(session, "legbox4ComboBox"));
+            Assert.Equal("4601", session.Text("legbox1SernoTextBox"));
+            Assert.Equal("Auxiliary Right Side", session.Text("legbox4ComboBox"));
             Assert.False(session.OnUi(() => session.Find<GroupBox>("legbox5GroupBox").Visible));
 
             session.OnUi(() => session.Find<Button>("legBox2BlinkButton").PerformClick());
@@ -148,7 +130,7 @@ public class SensorsTests
             session.OnUi(() => session.Find<Button>("legBox3BlinkButton").PerformClick());
             Assert.EndsWith("Blink:0", Module("YL?", "4602"));
             Assert.EndsWith("Blink:1", Module("YL?", "4603"));
-            Assert.Equal("Stop Blinking", Text(session, "legBox3BlinkButton"));
+            Assert.Equal("Stop Blinking", session.Text("legBox3BlinkButton"));
 
             Choose(session, "legbox1ComboBox", "5");
             session.Click("saveButton");
@@ -157,7 +139,7 @@ public class SensorsTests
             Assert.Contains("NodeId:5,", Module("YL?", "4601"));
             // Saving stops the blinking.
             Assert.EndsWith("Blink:0", Module("YL?", "4603"));
-            Assert.Equal("Blink", Text(session, "legBox3BlinkButton"));
+            Assert.Equal("Blink", session.Text("legBox3BlinkButton"));
         });
 
     [Fact]
@@ -167,20 +149,20 @@ public class SensorsTests
             session.ConnectToMainMenu(port);
             // OLP has no CAN modules; its STAB_A bit brings the slew sensor.
             Assert.Equal(new[] { "tiltSensorButton", "slewSensorButton", "pressureSensorButton" }, OpenSensors(session));
-            Open<SlewSensorsUserControl>(session, "slewSensorButton");
+            session.Open<SlewSensorsUserControl>("slewSensorButton");
 
-            Assert.Equal("In use", Text(session, "slewChannelTextBox"));
+            Assert.Equal("In use", session.Text("slewChannelTextBox"));
             var slew = Hold(Variables.SlewAngle);
             session.WaitUntil(() => session.Find<TextBox>("slewAngleTextBox").Text == slew + "°", "the live slew angle");
-            Assert.Equal("45°", Text(session, "canAngleTextBox"));
+            Assert.Equal("45°", session.Text("canAngleTextBox"));
             // Only a CAN LEN slew sensor (channel 221) is calibrated here.
             Assert.False(session.OnUi(() => session.Find<Button>("calibrateSlewSensorButton").Visible));
 
-            Set(session, "slew0NumericUpDown", 15);
+            session.Set("slew0NumericUpDown", 15);
             session.Click("saveButton");
             Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal(Saved, session.AnswerMessageBox());
-            Assert.Equal("15", Read(Parameters.SlewZero));
+            Assert.Equal("15", Held(Parameters.SlewZero));
             Assert.True(BackedUp(("slew_zero", "15")));
         });
 
@@ -190,7 +172,7 @@ public class SensorsTests
         {
             session.ConnectToMainMenu(port);
             OpenSensors(session);
-            Open<SlewSensorsUserControl>(session, "slewSensorButton");
+            session.Open<SlewSensorsUserControl>("slewSensorButton");
 
             // With leg boxes there is no zero offset to save.
             Assert.False(session.OnUi(() => session.Find<Button>("saveButton").Visible));
@@ -204,8 +186,8 @@ public class SensorsTests
             Assert.Equal("Calibration: Slew crane to the left of the vehicle and then press OK", session.AnswerMessageBox());
             // Both readings are the position of the LEN sensor at the slew location.
             session.WaitUntil(() => BackedUp(("slew_ang_0", "1800"), ("slew_ang_90", "1800")), "the calibration's backup");
-            Assert.Equal("1800", Read(Parameters.SlewAngle0));
-            Assert.Equal("1800", Read(Parameters.SlewAngle90));
+            Assert.Equal("1800", Held(Parameters.SlewAngle0));
+            Assert.Equal("1800", Held(Parameters.SlewAngle90));
         });
 
     [Fact]
@@ -214,14 +196,14 @@ public class SensorsTests
         {
             session.ConnectToMainMenu(port);
             OpenSensors(session);
-            Open<TiltSensorsUserControl>(session, "tiltSensorButton");
+            session.Open<TiltSensorsUserControl>("tiltSensorButton");
 
             // With a tilt type per sensor: the outer boom is an indicator, the inner boom an angle.
-            Assert.Equal("3", Text(session, "outerBoomAngleChannelTextBox"));
-            Assert.Equal("4", Text(session, "innerBoomTiltChannelTextBox"));
+            Assert.Equal("3", session.Text("outerBoomAngleChannelTextBox"));
+            Assert.Equal("4", session.Text("innerBoomTiltChannelTextBox"));
             var angles = Hold(Variables.TiltAngles).Split(',');
             session.WaitUntil(() => session.Find<TextBox>("tiltInnerBoomTextBox").Text == angles[1] + "°", "the live tilt angle");
-            Assert.Equal("Up", Text(session, "tiltOuterBoomTextBox"));
+            Assert.Equal("Up", session.Text("tiltOuterBoomTextBox"));
             Assert.False(session.OnUi(() => session.Find<TextBox>("tiltJibTextBox").Visible));
         });
 
@@ -231,11 +213,11 @@ public class SensorsTests
         {
             session.ConnectToMainMenu(port);
             Assert.Equal(new[] { "tiltSensorButton", "pressureSensorButton" }, OpenSensors(session));
-            Open<TiltSensorsUserControl>(session, "tiltSensorButton");
+            session.Open<TiltSensorsUserControl>("tiltSensorButton");
 
             // No tilt type: every sensor is an angle, in the order of the angle list.
-            Assert.Equal("Not in use", Text(session, "outerBoomAngleChannelTextBox"));
-            Assert.Equal("4", Text(session, "innerBoomTiltChannelTextBox"));
+            Assert.Equal("Not in use", session.Text("outerBoomAngleChannelTextBox"));
+            Assert.Equal("4", session.Text("innerBoomTiltChannelTextBox"));
             var angles = Hold(Variables.TiltAngles).Split(',');
             session.WaitUntil(() => session.Find<TextBox>("tiltOuterBoomTextBox").Text == angles[2] + "°" &&
                                     session.Find<TextBox>("tiltInnerBoomTextBox").Text == angles[1] + "°", "the live tilt angles");
@@ -247,10 +229,10 @@ public class SensorsTests
         {
             session.ConnectToMainMenu(port);
             OpenSensors(session);
-            Open<PressureSensorsUserControl>(session, "pressureSensorButton");
+            session.Open<PressureSensorsUserControl>("pressureSensorButton");
 
-            Assert.Equal("250", Text(session, "innerBoomPistonPressureRangeTextBox"));
-            Assert.Equal("100", Text(session, "innerBoomPistonPressureLimitTextBox"));
+            Assert.Equal("250", session.Text("innerBoomPistonPressureRangeTextBox"));
+            Assert.Equal("100", session.Text("innerBoomPistonPressureLimitTextBox"));
             var innerBoom = Hold(Variables.InnerBoomPistonPressure);
             var outerBoom = Hold(Variables.OuterBoomPistonPressure);
             session.WaitUntil(() => session.Find<TextBox>("innerBoomPistonPressureTextBox").Text == innerBoom &&
@@ -259,18 +241,18 @@ public class SensorsTests
             Assert.Equal(Color.DarkOrange, session.OnUi(() => session.Find<TextBox>("innerBoomPistonPressureTextBox").ForeColor));
 
             session.OnUi(() => session.Find<Button>("resetDefaultParametersButton").PerformClick());
-            Set(session, "innerBoomPressureLimitCorrectionNumericUpDown", -5);
+            session.Set("innerBoomPressureLimitCorrectionNumericUpDown", -5);
             session.Click("saveButton");
             Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal(Saved, session.AnswerMessageBox());
-            Assert.Equal("200", Read(Parameters.Tool1StopLoad));
-            Assert.Equal("-5", Read(Parameters.InnerBoomPistonPressureLimitCorrection));
+            Assert.Equal("200", Held(Parameters.Tool1StopLoad));
+            Assert.Equal("-5", Held(Parameters.InnerBoomPistonPressureLimitCorrection));
             Assert.True(BackedUp(("stop_tool_1_load", "200"), ("stop_tool_2_load", "200"), ("ib_p_lim_corr", "-5")));
 
             // Shown again, the limit is scaled by the correction.
             Back(session);
-            Open<PressureSensorsUserControl>(session, "pressureSensorButton");
-            Assert.Equal("95", Text(session, "innerBoomPistonPressureLimitTextBox"));
+            session.Open<PressureSensorsUserControl>("pressureSensorButton");
+            Assert.Equal("95", session.Text("innerBoomPistonPressureLimitTextBox"));
         });
 
     [Fact]
@@ -278,13 +260,13 @@ public class SensorsTests
         ProgramSession.Run("olp", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<StabilityAnalogUserControl>(session, "stabilityButton");
+            session.Open<StabilityAnalogUserControl>("stabilityButton");
 
-            Assert.Equal("30°", Text(session, "sector1StartAngleTextBox"));
-            Assert.Equal("120°", Text(session, "sector1EndAngleTextBox"));
-            Assert.Equal("In Use", Text(session, "sector2StatusTextBox"));
+            Assert.Equal("30°", session.Text("sector1StartAngleTextBox"));
+            Assert.Equal("120°", session.Text("sector1EndAngleTextBox"));
+            Assert.Equal("In Use", session.Text("sector2StatusTextBox"));
             // A sector that starts where it ends is not in use.
-            Assert.Equal("Not In Use", Text(session, "sector3StatusTextBox"));
+            Assert.Equal("Not In Use", session.Text("sector3StatusTextBox"));
 
             session.OnUi(() => session.Find<Button>("backButton").PerformClick());
             Assert.NotNull(session.View<MainMenuUserControl>());
@@ -295,23 +277,23 @@ public class SensorsTests
         ProgramSession.Run("smolp", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<StabilityDigitalUserControl>(session, "stabilityButton");
+            session.Open<StabilityDigitalUserControl>("stabilityButton");
 
             Assert.Equal(45m, session.OnUi(() => session.Find<NumericUpDown>("sector2CapacityNumericUpDown").Value));
-            Assert.Equal("PLC sector", Text(session, "sector3TypeComboBox"));
-            Assert.Equal("P10.4", Text(session, "sector1PositiveConnectionComboBox"));
-            Assert.Equal("In Use", Text(session, "sector1StatusTextBox"));
-            Assert.Equal("Not In Use", Text(session, "sector2StatusTextBox"));
+            Assert.Equal("PLC sector", session.Text("sector3TypeComboBox"));
+            Assert.Equal("P10.4", session.Text("sector1PositiveConnectionComboBox"));
+            Assert.Equal("In Use", session.Text("sector1StatusTextBox"));
+            Assert.Equal("Not In Use", session.Text("sector2StatusTextBox"));
 
-            Set(session, "sector2CapacityNumericUpDown", 50);
+            session.Set("sector2CapacityNumericUpDown", 50);
             Choose(session, "sector2PositiveConnectionComboBox", "36");
             Choose(session, "sector2NegativeConnectionComboBox", "37");
             session.Click("saveButton");
             Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal(Saved, session.AnswerMessageBox());
-            Assert.Equal("60,50,100", Read(Parameters.StabilizerOlp));
-            Assert.Equal("52,36,28", Read(Parameters.DigitalStabilizerPositiveChannel));
-            Assert.Equal("53,37,30", Read(Parameters.DigitalStabilizerNegativeChannel));
+            Assert.Equal("60,50,100", Held(Parameters.StabilizerOlp));
+            Assert.Equal("52,36,28", Held(Parameters.DigitalStabilizerPositiveChannel));
+            Assert.Equal("53,37,30", Held(Parameters.DigitalStabilizerNegativeChannel));
             Assert.True(BackedUp(("stab_olp", "60,50,100"), ("stab_sect_type", "0,1,4")));
         });
 
@@ -320,7 +302,7 @@ public class SensorsTests
         ProgramSession.Run("smolp", static (session, port) =>
         {
             session.ConnectToMainMenu(port);
-            Open<StabilityDigitalUserControl>(session, "stabilityButton");
+            session.Open<StabilityDigitalUserControl>("stabilityButton");
 
             Choose(session, "sector2PositiveConnectionComboBox", "36");
             session.Click("saveButton");
@@ -332,7 +314,7 @@ public class SensorsTests
             session.Click("saveButton");
             Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal("Input Error: Sector 2: Positive and Negative inputs cannot be the same.", session.AnswerMessageBox());
-            Assert.Equal("52,-1,28", Read(Parameters.DigitalStabilizerPositiveChannel));
+            Assert.Equal("52,-1,28", Held(Parameters.DigitalStabilizerPositiveChannel));
         });
 
     [Fact]
@@ -342,7 +324,7 @@ public class SensorsTests
             session.ConnectToMainMenu(port);
             OpenSensors(session);
 
-            Open<LenUserControl>(session, "lengthSensorsButton");
+            session.Open<LenUserControl>("lengthSensorsButton");
             Choose(session, "length2ComboBox", "1");
             session.Click("saveButton");
             Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
@@ -350,7 +332,7 @@ public class SensorsTests
             Assert.Contains("NodeId:2,", Module("YS?", "2102"));
 
             Back(session);
-            Open<BoomBoxUserControl>(session, "boomBoxButton");
+            session.Open<BoomBoxUserControl>("boomBoxButton");
             // Boom box 2 comes first in the save, so a write before the check would reach it.
             Choose(session, "boomBox2ComboBox", "4");
             Choose(session, "boomBox1ComboBox", "4");
@@ -360,7 +342,7 @@ public class SensorsTests
             Assert.Contains("BoxNo:3,", Module("X?", "3102"));
 
             Back(session);
-            Open<LegboxUserControl>(session, "legBoxButton");
+            session.Open<LegboxUserControl>("legBoxButton");
             Choose(session, "legbox4ComboBox", "6");
             Choose(session, "legbox3ComboBox", "6");
             session.Click("saveButton");
