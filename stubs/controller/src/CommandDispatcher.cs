@@ -35,11 +35,7 @@ public sealed partial class CommandDispatcher
             ["p"] = argument => TableEntry('p', argument),
             ["v"] = argument => TableEntry('v', argument),
             ["t"] = argument => TableEntry('t', argument),
-            // Module queries: later work answers with real module lists.
-            ["YU"] = _ => [_state.UserInterface ? "UI 1" : Error],
-            ["AR"] = argument => [_state.RelayBoxXsDrive ? $"AR {argument}" : Error],
-            ["BR"] = argument => [_state.HandController != null ? $"{_state.HandController} {argument}" : Error],
-            // Calibration commands: later work gives them their meaning.
+            // S and G around a calibration or a module's programming: their callers read no answer.
             ["G"] = _ => ["OK"],
             ["S"] = _ => ["OK"],
         };

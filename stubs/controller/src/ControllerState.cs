@@ -63,6 +63,7 @@ public sealed partial class ControllerState
     public static ControllerState Load(string systemFile)
     {
         var system = JObject.Parse(File.ReadAllText(systemFile));
+        var folder = Path.GetDirectoryName(Path.GetFullPath(systemFile))!;
         var state = new ControllerState
         {
             Version = (string?)system["version"] ?? throw new InvalidDataException($"{systemFile}: no \"version\"."),
@@ -71,7 +72,7 @@ public sealed partial class ControllerState
             HandController = (string?)system["handController"],
             SystemFile = system,
             SystemName = Path.GetFileNameWithoutExtension(systemFile),
-            _folder = Path.GetDirectoryName(Path.GetFullPath(systemFile))!
+            _folder = folder
         };
         if (state.Version.Contains(':'))
             throw new InvalidDataException($"{systemFile}: the version must not contain ':'.");
@@ -79,11 +80,10 @@ public sealed partial class ControllerState
         var baseName = (string?)system["base"];
         var baseFile = baseName == null
             ? null
-            : JObject.Parse(File.ReadAllText(Path.Combine(Path.GetDirectoryName(Path.GetFullPath(systemFile))!, baseName)));
+            : JObject.Parse(File.ReadAllText(Path.Combine(folder, baseName)));
 
         // Each group of screens may set table values of its own in systems/areas/*.json; those
         // apply after the base file and before the system file.
-        var folder = Path.GetDirectoryName(Path.GetFullPath(systemFile))!;
         var areas = Directory.Exists(Path.Combine(folder, "areas"))
             ? Directory.GetFiles(Path.Combine(folder, "areas"), "*.json").OrderBy(f => f, StringComparer.Ordinal)
                 .Select(f => JObject.Parse(File.ReadAllText(f))).ToList()
