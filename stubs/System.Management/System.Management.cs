@@ -7,11 +7,11 @@ using System.Text.RegularExpressions;
 
 namespace System.Management
 {
-    /// <summary>Runs a "SELECT prop[, prop] FROM Win32_Class" query.</summary>
+    /// <summary>Runs a "SELECT prop FROM Win32_Class" query.</summary>
     public class ManagementObjectSearcher : IDisposable
     {
         private static readonly Regex QueryPattern = new Regex(
-            @"^\s*SELECT\s+(?<props>.+?)\s+FROM\s+(?<cls>\w+)\s*$",
+            @"^\s*SELECT\s+.+?\s+FROM\s+(?<cls>\w+)\s*$",
             RegexOptions.IgnoreCase | RegexOptions.CultureInvariant);
 
         private readonly string queryString;
@@ -21,74 +21,46 @@ namespace System.Management
             this.queryString = queryString ?? throw new ArgumentNullException(nameof(queryString));
         }
 
-        /// <summary>Runs the query. Classes this stand-in does not know give an empty collection.</summary>
+        /// <summary>
+        /// Runs the query: the one instance of the class, with its properties. Classes this
+        /// stand-in does not know give an empty collection.
+        /// </summary>
         public ManagementObjectCollection Get()
         {
             var match = QueryPattern.Match(queryString);
             if (!match.Success)
                 throw new ManagementException("Invalid query");
 
-            var all = LocalMachineInfo.GetClass(match.Groups["cls"].Value);
-            if (all == null)
-                return new ManagementObjectCollection(new List<ManagementBaseObject>());
-
-            var props = match.Groups["props"].Value.Trim();
-            var selected = props == "*"
-                ? all
-                : props.Split(',')
-                       .Select(p => p.Trim())
-                       .Where(all.ContainsKey)
-                       .ToDictionary(p => p, p => all[p], StringComparer.OrdinalIgnoreCase);
-            return new ManagementObjectCollection(new List<ManagementBaseObject> { new ManagementObject(selected) });
+            var properties = LocalMachineInfo.GetClass(match.Groups["cls"].Value);
+            return new ManagementObjectCollection(properties == null
+                ? new List<ManagementObject>()
+                : new List<ManagementObject> { new ManagementObject(properties) });
         }
 
         public void Dispose() { }
     }
 
     /// <summary>Result of a query.</summary>
-    public class ManagementObjectCollection : ICollection, IDisposable
+    public class ManagementObjectCollection : IEnumerable, IDisposable
     {
-        private readonly List<ManagementBaseObject> items;
+        private readonly List<ManagementObject> items;
 
-        internal ManagementObjectCollection(List<ManagementBaseObject> items)
+        internal ManagementObjectCollection(List<ManagementObject> items)
         {
             this.items = items;
         }
 
-        public int Count => items.Count;
-        public bool IsSynchronized => false;
-        public object SyncRoot => this;
-        public void CopyTo(Array array, int index) => ((ICollection)items).CopyTo(array, index);
-
-        public ManagementObjectEnumerator GetEnumerator() => new ManagementObjectEnumerator(items);
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+        public IEnumerator GetEnumerator() => items.GetEnumerator();
 
         public void Dispose() { }
-
-        public class ManagementObjectEnumerator : IEnumerator, IDisposable
-        {
-            private readonly List<ManagementBaseObject> items;
-            private int index = -1;
-
-            internal ManagementObjectEnumerator(List<ManagementBaseObject> items)
-            {
-                this.items = items;
-            }
-
-            public ManagementBaseObject Current => items[index];
-            object IEnumerator.Current => Current;
-            public bool MoveNext() => ++index < items.Count;
-            public void Reset() => index = -1;
-            public void Dispose() { }
-        }
     }
 
     /// <summary>A WMI object: a set of named property values.</summary>
-    public class ManagementBaseObject : IDisposable
+    public class ManagementObject : IDisposable
     {
         private readonly IDictionary<string, object> properties;
 
-        internal ManagementBaseObject(IDictionary<string, object> properties)
+        internal ManagementObject(IDictionary<string, object> properties)
         {
             this.properties = properties;
         }
@@ -97,14 +69,7 @@ namespace System.Management
         public object this[string propertyName]
             => properties.TryGetValue(propertyName, out var value) ? value : throw new ManagementException("Not found");
 
-        public object GetPropertyValue(string propertyName) => this[propertyName];
-
         public void Dispose() { }
-    }
-
-    public class ManagementObject : ManagementBaseObject
-    {
-        internal ManagementObject(IDictionary<string, object> properties) : base(properties) { }
     }
 
     public class ManagementException : SystemException
