@@ -46,6 +46,8 @@ public class CraneTests
             session.WaitUntil(() => session.Find<TextBox>("innerBoomPrewarningLimitTextBox").Text == "90", "the live values");
             Assert.Equal("100", session.Text("outerBoomOlpLimitTextBox"));
             Assert.Equal("Not Active", session.Text("olpActiveTextBox"));
+            // The release group is Space 5000's and SMOLP's.
+            Assert.False(Shown(session, "olpReleaseGroupBox"));
 
             session.Set("olpReleaseTimeNumericUpDown", 7);
             session.Set("olpReleaseWaitTimeNumericUpDown", 45);
@@ -227,14 +229,14 @@ public class CraneTests
             Assert.Contains($" {new DateTime(2025, 9, 1).ToShortDateString()} \t 75\n", history);
 
             session.Set("totalTimeLeftResetNumericUpDown", 1500);
-            session.Set("useTimeLeftResetNumericUpDown", 500);
             session.Set("liftsLeftResetNumericUpDown", 9000);
             session.Click("resetServiceButton");
             Assert.Equal("Service Reset?: Do you want to reset service?", session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal("Saved: Changes have been saved successfully.", session.AnswerMessageBox());
 
             Assert.Equal("90000", Held(Config.Timers.ServiceTotalTimeLeft));
-            Assert.Equal("30000", Held(Config.Timers.ServiceUseTimeLeft));
+            // The use time left, 800 minutes shown as 13 hours, goes back in whole minutes.
+            Assert.Equal("800", Held(Config.Timers.ServiceUseTimeLeft));
             Assert.Equal("9000", Held(Config.Timers.ServiceLiftsLeft));
             Assert.Equal(1500, Value(session, "totalTimeLeftResetNumericUpDown"));
             // The service is noted at the present total time, 6000 minutes.

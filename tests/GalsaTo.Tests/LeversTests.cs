@@ -161,6 +161,10 @@ public class LeversTests
             session.WaitUntil(() => session.Find<GroupBox>("lever5GroupBox").Text == "Winch" &&
                                     Near(session.Find<TrackBar>("lever5LeverTrackBar").Value.ToString(), -60) &&
                                     Near(session.Find<TrackBar>("lever5RemoteTrackBar").Value.ToString(), 30), "the levers tab");
+            // The winch's positive limit, 50, is read at its own function index, past the unfitted
+            // jib's 40: red covers half of the upper half.
+            session.WaitUntil(() => Math.Abs(session.Find<PictureBox>("lever5PosPictureBox").Height -
+                                             session.Find<TrackBar>("lever5LeverTrackBar").Height / 4) <= 3, "the winch's limit");
 
             session.Click("pressuresButton");
             // Space 5000's system type has the jib bit.

@@ -3,7 +3,6 @@ using GalsaTo.Views.RemoteControl;
 using GalsaTo.Views.RemoteControl.AscLos;
 using GalsaTo.Views.RemoteControl.CombiDriveG2;
 using GalsaTo.Views.RemoteControlXSDrive;
-using Newtonsoft.Json.Linq;
 using PortConnection;
 using static GalsaTo.Tests.ProgramSession;
 
@@ -105,17 +104,9 @@ public class RemoteControlTests
 
     [Fact]
     public void LosShowsAndSavesWhereTheControllerHasNoSymbolsNorLifts() =>
-        ProgramSession.Run("olp", static (session, port) =>
+        ProgramSession.Run("olpold", static (session, port) =>
         {
-            // The program knows this version from an earlier connection, from a controller whose
-            // tables lack the remote's symbol and service-lift names.
-            Directory.CreateDirectory(ConfigConstants.ConfigFolderPath);
-            var tables = JObject.Parse(File.ReadAllText(Path.Combine(ProgramSession.RepositoryRoot, "stubs/controller/systems/base.json")));
-            ConfigManager.CreateConfiguration("OLP V3.21", new[] { ("parameters", 'p'), ("variables", 'v'), ("timers", 't') }.ToDictionary(
-                table => table.Item1,
-                table => ((JObject)tables[table.Item1]!).Properties().Select((entry, index) => (entry.Name, Command: $"{table.Item2}{index}"))
-                    .Where(entry => entry.Name is not ("rlev_fsymb" or "rlev_lsymb" or "srvc_lifts"))
-                    .ToDictionary(entry => entry.Name, entry => entry.Command)));
+            // An older OLP controller: its tables lack the remote's symbol and service-lift names.
             session.ConnectToMainMenu(port);
             Open(session, "remoteControlButton", nameof(RemoteControlMainUserControl));
 
@@ -259,6 +250,9 @@ public class RemoteControlTests
 
             Assert.Equal("85", Held(Parameters.AscInnerBoomLimit));
             Assert.Equal("85", LastBackup()["asc_lim"]);
+            // The live values are polled again after the save.
+            Answer(Variables.InnerBoomAscLevel + "=9");
+            session.WaitUntil(() => session.Find<TextBox>("innerBoomAscLevelTextBox").Text == "9", "the live values after the save");
         });
 
     [Fact]

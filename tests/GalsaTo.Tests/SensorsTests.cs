@@ -78,15 +78,19 @@ public class SensorsTests
             Assert.Equal("1523 mm", session.Text("length1ValueTextBox"));
             Assert.Equal("Crane Valve Side", session.Text("length1ComboBox"));
             Assert.Equal("Slew Sensor", session.Text("length3ComboBox"));
-            Assert.False(session.OnUi(() => session.Find<GroupBox>("len4GroupBox").Visible));
+            // Ten sensors: the last two on the second panel.
+            Assert.Equal("2710", session.Text("length10SernoTextBox"));
+            Assert.False(session.OnUi(() => session.Find<GroupBox>("len11GroupBox").Visible));
 
             // The leg locations are Space X4's own.
             Choose(session, "length2ComboBox", "12");
+            Choose(session, "length9ComboBox", "11");
             session.Click("saveButton");
             Assert.Equal(SaveQuestion, session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal(Saved, session.AnswerMessageBox());
             Assert.Contains("NodeId:12,", Module("YS?", "2702"));
             Assert.Contains("NodeId:7,", Module("YS?", "2703"));
+            Assert.Contains("NodeId:11,", Module("YS?", "2709"));
         });
 
     [Fact]

@@ -688,6 +688,7 @@ namespace GalsaTo.Views.Crane
             olpReleaseGroupBox.TabIndex = 26;
             olpReleaseGroupBox.TabStop = false;
             olpReleaseGroupBox.Text = "OLP Release";
+            olpReleaseGroupBox.Visible = false;
             olpReleaseGroupBox.MouseEnter += OlpReleaseGroupBox_MouseEnter;
             // 
             // olpActiveLabel

@@ -184,15 +184,15 @@ public class LeverOverViewUserControl : UserControl, IBatchModeAware
             var ascLevelNegative = ResponseValueHelper.GetResponse(response, Variables.AscLevelNegative).Split(",");
             var leverIndex = 0;
 
-            foreach (var channel in _leverChannel)
+            for (var i = 0; i < _leverChannel.Length; i++)
             {
-                if (channel != -1)
+                if (_leverChannel[i] != -1)
                 {
-                    // Limits are looked up by the visible lever count, not by the channel index i
-                    // that the two loops above use.
-                    if (leverIndex < ascLevelPositive.Length && leverIndex < ascLevelNegative.Length &&
-                        int.TryParse(ascLevelPositive[leverIndex], out var red) &&
-                        int.TryParse(ascLevelNegative[leverIndex], out var green))
+                    // Limits are read at the channel index i, as the positions above are; the
+                    // controls are picked by the visible lever count.
+                    if (i < ascLevelPositive.Length && i < ascLevelNegative.Length &&
+                        int.TryParse(ascLevelPositive[i], out var red) &&
+                        int.TryParse(ascLevelNegative[i], out var green))
                     {
                         var positivePb = Controls.Find($"lever{leverIndex + 1}PosPictureBox", true).FirstOrDefault() as PictureBox;
                         var negativePb = Controls.Find($"lever{leverIndex + 1}NegPictureBox", true).FirstOrDefault() as PictureBox;

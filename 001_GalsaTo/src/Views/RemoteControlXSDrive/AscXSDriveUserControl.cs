@@ -130,6 +130,7 @@ public partial class AscXsDriveUserControl : UserControl
         {
             Application.UseWaitCursor = false;
             DisableComponents.SetControlsEnabled(this, true);
+            StartVariablesUpdate();
         }
     }
 

@@ -20,8 +20,8 @@ namespace GalsaTo.Views.Sensors
             // Get global connection
             _connectionV2 = PortConnection.ConnectionManager.GetConnection();
             InitializeComponent();
-            informationTextBox.Text = "-Assign a location to each BoomBox.\\n" +
-                                      "-Each location can only have one BoomBox assigned.\\n" +
+            informationTextBox.Text = "-Assign a location to each BoomBox.\n" +
+                                      "-Each location can only have one BoomBox assigned.\n" +
                                       "-Make sure all BoomBoxes are assigned to ensure the crane operates correctly.";
         }
         private void BoomBoxUserControl_Load(object sender, EventArgs e)

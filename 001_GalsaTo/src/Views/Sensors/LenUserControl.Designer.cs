@@ -706,7 +706,7 @@ namespace GalsaTo.Views.Sensors
             len12GroupBox.Size = new Size(532, 62);
             len12GroupBox.TabIndex = 55;
             len12GroupBox.TabStop = false;
-            len12GroupBox.Tag = "len1";
+            len12GroupBox.Tag = "len12";
             len12GroupBox.Text = "LEN 12";
             len12GroupBox.Visible = false;
             // 
@@ -764,7 +764,7 @@ namespace GalsaTo.Views.Sensors
             len11GroupBox.Size = new Size(532, 62);
             len11GroupBox.TabIndex = 55;
             len11GroupBox.TabStop = false;
-            len11GroupBox.Tag = "len1";
+            len11GroupBox.Tag = "len11";
             len11GroupBox.Text = "LEN 11";
             len11GroupBox.Visible = false;
             // 
@@ -822,7 +822,7 @@ namespace GalsaTo.Views.Sensors
             len10GroupBox.Size = new Size(532, 62);
             len10GroupBox.TabIndex = 55;
             len10GroupBox.TabStop = false;
-            len10GroupBox.Tag = "len1";
+            len10GroupBox.Tag = "len10";
             len10GroupBox.Text = "LEN 10";
             len10GroupBox.Visible = false;
             // 
@@ -880,7 +880,7 @@ namespace GalsaTo.Views.Sensors
             len9GroupBox.Size = new Size(532, 62);
             len9GroupBox.TabIndex = 54;
             len9GroupBox.TabStop = false;
-            len9GroupBox.Tag = "len1";
+            len9GroupBox.Tag = "len9";
             len9GroupBox.Text = "LEN 9";
             len9GroupBox.Visible = false;
             // 

@@ -341,9 +341,9 @@ namespace GalsaTo.Views.Sensors
                 var settingStrings = new List<string>();
                 var seenAssignments = new HashSet<string>();
 
-                // Only visible group boxes are checked. Hidden ones have no parsed sensor behind
-                // them.
-                foreach (var groupBox in lengthGroupBox.Controls.OfType<GroupBox>())
+                // Only visible group boxes of both panels are checked. Hidden ones have no parsed
+                // sensor behind them.
+                foreach (var groupBox in lengthGroupBox.Controls.OfType<GroupBox>().Concat(lenghtSensor2GroupBox.Controls.OfType<GroupBox>()))
                 {
                     if (!groupBox.Visible)
                         continue;

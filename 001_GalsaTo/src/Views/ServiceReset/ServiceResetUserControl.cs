@@ -176,12 +176,13 @@ namespace GalsaTo.Views.ServiceReset
                 resetServiceButton.Text = "Resetting...";
 
                 var parameters = new Dictionary<string, string>();
-                // Time values are written as the entered value times 60, so 1500 entered in the
-                // control is sent as "90000". The read side divides by 60 in
-                // ReadCurrentServiceData, and the two must change together or the control will
-                // show a value 60 times too large or too small after reload.
-                ParameterHelper.AddParameter(parameters, Config.Timers.ServiceTotalTimeLeft, (totalTimeLeftResetNumericUpDown.Value * 60).ToString());
-                ParameterHelper.AddParameter(parameters, Config.Timers.ServiceUseTimeLeft, (useTimeLeftResetNumericUpDown.Value * 60).ToString());
+                // Time values are written as the entered value times 60, in whole minutes, so 1500
+                // entered in the control is sent as "90000", and 800 minutes read as 13.33 hours go
+                // back as "800". The read side divides by 60 in ReadCurrentServiceData, and the two
+                // must change together or the control will show a value 60 times too large or too
+                // small after reload.
+                ParameterHelper.AddParameter(parameters, Config.Timers.ServiceTotalTimeLeft, Math.Round(totalTimeLeftResetNumericUpDown.Value * 60).ToString());
+                ParameterHelper.AddParameter(parameters, Config.Timers.ServiceUseTimeLeft, Math.Round(useTimeLeftResetNumericUpDown.Value * 60).ToString());
                 // Lifts are written unscaled. 10000 entered is sent as "10000".
                 ParameterHelper.AddParameter(parameters, Config.Timers.ServiceLiftsLeft, liftsLeftResetNumericUpDown.Value.ToString());
 
