@@ -243,6 +243,15 @@ public class RelayBoxAndVariousTests
             session.WaitUntil(() => session.Find<Button>("relay1Button").Enabled, "the relay buttons");
             Assert.Empty(session.OnUi(() => Application.OpenForms.OfType<RelayFunctionSelectionFrom>().ToArray()));
             Assert.Equal("65542", Held(Parameters.RelayError));
+
+            // Saved, relay 3 keeps Error and its blink.
+            session.Click("relay2Button");
+            session.WaitUntil(() => Application.OpenForms.OfType<RelayFunctionSelectionFrom>().Any(form => form.Visible), "the relay function selection");
+            session.OnUi(() => Raise(session.Find<CheckBox>("RelayError"), "OnClick", EventArgs.Empty));
+            session.Click("saveButton");
+            session.AnswerMessageBox();
+            session.WaitUntil(() => !session.Find<CheckBox>("relay2InUseCheckBox").Checked, "relay 2 free");
+            Assert.Equal("65540", Held(Parameters.RelayError));
         });
 
     [Fact]

@@ -464,9 +464,10 @@ namespace GalsaTo.Views.RelayBox
             var isBlinkingRelay = false;
 
 
-            // Relays the dialog did not mention keep their current assignment. Relays it did
-            // mention take the new value. functionNumber must already be in _relaySettings.
-            foreach (var (relayNumber, (activeSettings, _)) in inUseSettings)
+            // Relays the dialog did not mention keep their current assignment, and blink if they
+            // stay active. Relays it did mention take the new value. functionNumber must already
+            // be in _relaySettings.
+            foreach (var (relayNumber, (activeSettings, blinkSettings)) in inUseSettings)
             {
                 if (newFunctionSettings.ContainsKey(relayNumber))
                 {
@@ -485,6 +486,7 @@ namespace GalsaTo.Views.RelayBox
                     if (activeSettings)
                     {
                         decodedValue += _relayCodes[relayNumber];
+                        isBlinkingRelay |= blinkSettings;
                     }
                 }
             }
@@ -494,8 +496,9 @@ namespace GalsaTo.Views.RelayBox
                 return decodedValue;
             }
 
-            // Blink is on if any relay in the new settings asks for it. Example: relays 2 and 4
-            // with blink give 2 + 8 + 65536 = 65546.
+            // Blink is on if any relay in the new settings asks for it, or an untouched relay
+            // that stays active already blinks. Example: relays 2 and 4 with blink give
+            // 2 + 8 + 65536 = 65546.
             return decodedValue + 65536;
         }
 
