@@ -88,6 +88,7 @@ public class RelayBoxAndVariousTests
                 box.SelectedIndex = box.FindStringExact("Error");
             });
             session.OnUi(() => session.Find<ComboBox>("relay2TypeComboBox").SelectedIndex = 1);
+            session.OnUi(() => session.Find<ComboBox>("relay1AComboBox").SelectedIndex = 1);
             session.Click("saveButton");
             Assert.Equal("Save changes?: Do you want to save changes?", session.AnswerMessageBox(DialogResult.Yes));
             Assert.Equal("Saved: Changes have been saved successfully.", session.AnswerMessageBox());
@@ -96,9 +97,18 @@ public class RelayBoxAndVariousTests
             Assert.Equal("AR: 0,3,3,1,0,0,0", Answer("AR0,3,3"));
             // Latching with emergency stop.
             Assert.Equal("AR: 0,6,1,4,0,0,0", Answer("AR0,6,1"));
-            Assert.Equal("AR: 0,1,0,2,1,0,0", Answer("AR0,1,0"));
+            Assert.Equal("AR: 0,1,0,1,1,0,0", Answer("AR0,1,0"));
+            Assert.Equal("AR: 0,2,0,1,1,0,0", Answer("AR0,2,0"));
+            Assert.Equal("AR: 0,4,0,1,0,0,0", Answer("AR0,4,0"));
             Assert.Equal("AR: 0,1,4,0,0,0,0", Answer("AR0,1,4"));
             Assert.Equal("AR: 0,3,4,4,0,0,0", Answer("AR0,3,4"));
+
+            // Relay 1 reads back as the whole chain that Remote led to.
+            session.Click("backButton");
+            session.WaitForBody<MainMenuUserControl>();
+            session.Click("relayBoxButton");
+            session.WaitForBody<RelayBox4000UserControl>("the XSDrive relay box");
+            Assert.Equal(["Remote", "Levers", "Lever 1", "Pos", "All Menus"], "ABCDE".Select(box => session.Text($"relay1{box}ComboBox")));
         });
 
     [Fact]

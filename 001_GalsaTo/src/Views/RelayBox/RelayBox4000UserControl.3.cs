@@ -773,14 +773,13 @@ namespace GalsaTo.Views.RelayBox
 
         /// <summary>
         /// For up to eight relays, looks up the embedded entry whose five Cb values all match the
-        /// relay's selection, taking the first match. Relays without a match are left out, so the
-        /// result can be shorter than the relay count and positions can shift. A null list gives an
-        /// empty result.
+        /// relay's selection, taking the first match, keyed by the relay's index (0 to 7). Relays
+        /// without a match are left out. A null list gives an empty result.
         /// </summary>
-        private async Task<List<Relay4000Component>> ComboBoxesToSave()
+        private async Task<Dictionary<int, Relay4000Component>> ComboBoxesToSave()
         {
             var relayComponents = await LoadEmbeddedJsonAsync<List<Relay4000Component>>();
-            var componentsToSave = new List<Relay4000Component>();
+            var componentsToSave = new Dictionary<int, Relay4000Component>();
 
             for (var i = 0; i < 8; i++)
             {
@@ -809,7 +808,7 @@ namespace GalsaTo.Views.RelayBox
 
                 if (match != null)
                 {
-                    componentsToSave.Add(match);
+                    componentsToSave.Add(i, match);
                 }
             }
 

@@ -28,7 +28,7 @@ namespace GalsaTo.Views.RelayBox
 
                 var components = await ComboBoxesToSave();
 
-                foreach (var (index, component) in components.Select((component, index) => (index, component))) //using tuple
+                foreach (var (index, component) in components)
                 {
                     // A null list is sent as an empty list. Blank or non-numeric text makes
                     // int.Parse throw, which skips all later writes.
