@@ -9,8 +9,6 @@ namespace ControllerStandIn;
 
 public sealed partial class CommandDispatcher
 {
-    private int _liveTick;
-
     partial void RegisterLevers()
     {
         var area = _state.Area("levers");
@@ -20,6 +18,7 @@ public sealed partial class CommandDispatcher
                     entry.Value = (string)property.Value!;
 
         var live = new HashSet<string>(area["live"]?.Values<string>() ?? []);
+        var ticks = live.ToDictionary(name => name, _ => 0);
         var written = new HashSet<string>();
         var variables = _handlers["v"];
         _handlers["v"] = argument =>
@@ -31,10 +30,10 @@ public sealed partial class CommandDispatcher
             if (argument.Contains('=')) written.Add(name);
             if (!live.Contains(name) || written.Contains(name)) return answer;
 
-            // Each number of the value moves by -1, 0 or +1, and differs from the previous read.
-            _liveTick++;
+            // Each number of the value moves by -1, 0 or +1, and differs from the variable's last read.
+            var tick = ++ticks[name];
             var items = answer[0].Substring(separator + 3).Split(',').Select((item, k) =>
-                int.TryParse(item, out var number) ? (number + (_liveTick + k) % 3 - 1).ToString() : item);
+                int.TryParse(item, out var number) ? (number + (tick + k) % 3 - 1).ToString() : item);
             return [$"{name} = {string.Join(",", items)}"];
         };
     }
