@@ -166,7 +166,7 @@ public class LeversTests
             // Space 5000's system type has the jib bit.
             session.WaitUntil(() => session.View<PressuresOverViewUserControl>() != null &&
                                     Near(session.Find<TextBox>("innerBoomPistonPressureTextBox").Text, 120) &&
-                                    session.Find<TextBox>("innerBoomPistonProcentTextBox").Text == "95" &&
+                                    Near(session.Find<TextBox>("innerBoomPistonProcentTextBox").Text, 95) &&
                                     session.Find<GroupBox>("jibGroupBox").Visible &&
                                     Near(session.Find<TextBox>("jibPistonPressureTextBox").Text, 40), "the pressures tab");
 

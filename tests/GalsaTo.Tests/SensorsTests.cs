@@ -153,8 +153,8 @@ public class SensorsTests
 
             Assert.Equal("In use", session.Text("slewChannelTextBox"));
             var slew = Hold(Variables.SlewAngle);
-            session.WaitUntil(() => session.Find<TextBox>("slewAngleTextBox").Text == slew + "°", "the live slew angle");
-            Assert.Equal("45°", session.Text("canAngleTextBox"));
+            session.WaitUntil(() => session.Find<TextBox>("slewAngleTextBox").Text == slew + "°" &&
+                                    session.Find<TextBox>("canAngleTextBox").Text == "45°", "the live slew angles");
             // Only a CAN LEN slew sensor (channel 221) is calibrated here.
             Assert.False(session.OnUi(() => session.Find<Button>("calibrateSlewSensorButton").Visible));
 
@@ -177,6 +177,7 @@ public class SensorsTests
             // With leg boxes there is no zero offset to save.
             Assert.False(session.OnUi(() => session.Find<Button>("saveButton").Visible));
             Assert.False(session.OnUi(() => session.Find<NumericUpDown>("slew0NumericUpDown").Visible));
+            var position = Hold(Variables.LenPos).Split(',')[7];
             var slew = Hold(Variables.SlewAngle);
             session.WaitUntil(() => session.Find<TextBox>("slewAngleTextBox").Text == slew + "°", "the live slew angle");
 
@@ -185,9 +186,9 @@ public class SensorsTests
             Assert.Equal("Calibration: Slew crane to the rear of the vehicle and then press OK", session.AnswerMessageBox());
             Assert.Equal("Calibration: Slew crane to the left of the vehicle and then press OK", session.AnswerMessageBox());
             // Both readings are the position of the LEN sensor at the slew location.
-            session.WaitUntil(() => BackedUp(("slew_ang_0", "1800"), ("slew_ang_90", "1800")), "the calibration's backup");
-            Assert.Equal("1800", Held(Parameters.SlewAngle0));
-            Assert.Equal("1800", Held(Parameters.SlewAngle90));
+            session.WaitUntil(() => BackedUp(("slew_ang_0", position), ("slew_ang_90", position)), "the calibration's backup");
+            Assert.Equal(position, Held(Parameters.SlewAngle0));
+            Assert.Equal(position, Held(Parameters.SlewAngle90));
         });
 
     [Fact]
