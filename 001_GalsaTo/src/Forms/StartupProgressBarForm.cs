@@ -53,7 +53,7 @@ public partial class StartupProgressBarForm : Form
     {
         if (sender is not System.ComponentModel.BackgroundWorker worker) return;
 
-        if (ConfigManager.ConfigExists(_version))
+        if (ConfigManager.ConfigExists(_version) && BackupManager.BackupExists(_version))
         {
             worker.ReportProgress(100);
         } 
