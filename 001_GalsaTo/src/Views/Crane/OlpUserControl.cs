@@ -260,6 +260,10 @@ namespace GalsaTo.Views.Crane
 
                 MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to save 'Olp' data");
+            }
             finally
             {
                 Application.UseWaitCursor = false;
