@@ -99,6 +99,14 @@ public class CraneTests
             Assert.True(session.Checked("adcCheckBox"));
             Assert.False(session.Checked("ascCheckBox"));
             Assert.False(Shown(session, "remCheckBox"));
+
+            // A bit above the shown options (128) leaves the options' own bits as they are.
+            Answer($"{Parameters.SystemType}=179");
+            session.Open<CraneUserControl>("backButton");
+            session.Open<SystemTypeNewSpaceUserControl>("systemTypeButton");
+            Assert.Equal("179", session.Text("systemTypeTextBox"));
+            Assert.True(session.Checked("jibCheckBox"));
+            Assert.False(session.Checked("ascCheckBox"));
         });
 
     [Fact]

@@ -178,15 +178,15 @@ namespace GalsaTo.Views.Crane.SystemTypeUserControls
 
             var codes = GetCodes();
 
-            // The greedy subtraction relies on the codes being visited from 64 down to 1. Visiting
-            // them in any other order gives wrong states.
+            // The codes are visited from 64 down to 1, and each code whose bit is set is subtracted
+            // as it is found.
             foreach (var kvp in codes)
             {
                 int key = kvp.Key;
                 int code = kvp.Value;
 
                 // A value of zero or below leaves every option unchecked.
-                if (number - code < 0)
+                if (number - code < 0 || (number & code) == 0)
                 {
                     checkboxes.Add(key, false);
                 }
