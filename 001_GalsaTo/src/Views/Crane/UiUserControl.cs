@@ -245,9 +245,16 @@ namespace GalsaTo.Views.Crane
 
         #region Save / Back Logic
 
-        private void SaveButton_Click(object sender, EventArgs e)
+        private async void SaveButton_Click(object sender, EventArgs e)
         {
-            Save();
+            try
+            {
+                await Save();
+            }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to save 'UI' data");
+            }
         }
 
         private async Task Save()
