@@ -183,6 +183,12 @@ public class CraneTests
             session.WaitUntil(() => session.Find<CheckBox>("trailerConnectedCheckBox").Checked, "the trailer connected");
             Answer(Variables.TrailerConnection + "=0");
             session.WaitUntil(() => !session.Find<CheckBox>("trailerConnectedCheckBox").Checked, "the trailer disconnected");
+
+            // An axle mass list without the trailer's weights still shows the truck's.
+            Answer($"{Parameters.AxleMass}=8000,9500,1350,2");
+            session.Open<CraneUserControl>("backButton");
+            session.Open<VehicleInformationUserControl>("vehicleInformationButton");
+            Assert.Equal("8000 kg", session.Text("truckFrontWeightTextBox"));
         });
 
     [Fact]

@@ -121,10 +121,13 @@ public partial class VehicleInformationUserControl : UserControl
             {
                 TrailerGroupBox.Visible = true;
                 trailerWeightCroupBox.Visible = true;
-                // Expects the axle mass list split above to hold at least six fields. Fields 4 and
-                // 5 are the trailer's front and rear weights in kg.
-                trailerFrontWeightTextBox.Text = _weightAndAxleData[4] + " kg";
-                trailerRearWeightTextBox.Text = _weightAndAxleData[5] + " kg";
+                // Fields 4 and 5 of the axle mass list split above are the trailer's front and rear
+                // weights in kg; they are shown only when the list holds at least six fields.
+                if (_weightAndAxleData?.Length > 5)
+                {
+                    trailerFrontWeightTextBox.Text = _weightAndAxleData[4] + " kg";
+                    trailerRearWeightTextBox.Text = _weightAndAxleData[5] + " kg";
+                }
             }
             else
             {
