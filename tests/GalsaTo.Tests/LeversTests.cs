@@ -266,6 +266,12 @@ public class LeversTests
             var shown = session.OnUi(() => session.Find<TextBox>("dataViewDataTextBox").Text);
             session.WaitUntil(() => session.Find<TextBox>("dataViewDataTextBox").Text != shown, "the variable to move");
 
+            // Back on the parameters, whose search the switch cleared, a sort lists them all.
+            session.OnUi(() => session.Find<Button>("parametersButton").PerformClick());
+            session.WaitUntil(() => session.OnUi(() => Rows(session)) is { Length: > 2 } rows && rows.Contains("lev_ad_chan"), "the parameters");
+            session.OnUi(() => session.Find<Button>("sortButton").PerformClick());
+            Assert.True(session.OnUi(() => Rows(session)).Length > 2);
+
             session.Click("backButton");
             session.WaitUntil(() => session.View<MainMenuUserControl>() != null, "the main menu");
         });

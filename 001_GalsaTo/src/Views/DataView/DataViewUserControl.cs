@@ -65,6 +65,8 @@ namespace GalsaTo.Views.DataView
 
         private void SetData(Dictionary<string, string> values)
         {
+            foreach (Control control in namesPanel.Controls.Cast<Control>().ToList())
+                control.Dispose();
             namesPanel.Controls.Clear();
 
             int top = 0;
@@ -234,14 +236,15 @@ namespace GalsaTo.Views.DataView
         }
 
         /// <summary>
-        /// Clearing the search text here does not clear the filtered maps. Those are reset only by
-        /// an empty search.
+        /// Clearing the search text here also clears the filtered maps, as an empty search does.
         /// </summary>
         private void ClearDataTextBoxes()
         {
             dataViewNameTextBox.Text = null;
             dataViewDataTextBox.Text = null;
             searchTextBox.Text = null;
+            _filteredParameters = [];
+            _filteredVariables = [];
         }
         #endregion
 
