@@ -90,11 +90,21 @@ public partial class ErrorCodesUserControl : UserControl
         }
     }
 
-    private void ClearErrorCodesButton_Click(object sender, EventArgs e)
+    private async void ClearErrorCodesButton_Click(object sender, EventArgs e)
     {
         Application.UseWaitCursor = true;
-        HandleClearErrorCodesButtonClickAsync();
-        Application.UseWaitCursor = false;
+        try
+        {
+            await HandleClearErrorCodesButtonClickAsync();
+        }
+        catch (Exception exception)
+        {
+            GlobalExceptionHandler.Show(exception, "Unable to clear error codes");
+        }
+        finally
+        {
+            Application.UseWaitCursor = false;
+        }
     }
 
     private async Task HandleClearErrorCodesButtonClickAsync()
@@ -116,11 +126,21 @@ public partial class ErrorCodesUserControl : UserControl
         presentErrorsLabel.Text = @"Number of errors: " + GetErrorCodesCount(errorCodes);
     }
 
-    private void ResetCounterButton_Click(object sender, EventArgs e)
+    private async void ResetCounterButton_Click(object sender, EventArgs e)
     {
         Application.UseWaitCursor = true;
-        HandleResetCounterButtonClickAsync();
-        Application.UseWaitCursor = false;
+        try
+        {
+            await HandleResetCounterButtonClickAsync();
+        }
+        catch (Exception exception)
+        {
+            GlobalExceptionHandler.Show(exception, "Unable to reset error counters");
+        }
+        finally
+        {
+            Application.UseWaitCursor = false;
+        }
     }
 
     private async Task HandleResetCounterButtonClickAsync()
@@ -178,11 +198,21 @@ public partial class ErrorCodesUserControl : UserControl
         decemberButton.Click += ErrorCounterButton_Click;
     }
 
-    private void ErrorCounterButton_Click(object sender, EventArgs e)
+    private async void ErrorCounterButton_Click(object sender, EventArgs e)
     {
         if (sender is not Button button) return;
 
-        HandleErrorCounterButtonClickAsync(button);
+        try
+        {
+            await HandleErrorCounterButtonClickAsync(button);
+        }
+        catch (Exception exception)
+        {
+            SetErrorCounterButtonsEnabled(monthButtonsGroupBox, true);
+            SetErrorCounterButtonsEnabled(bodyPanel, true);
+            Application.UseWaitCursor = false;
+            GlobalExceptionHandler.Show(exception, "Unable to read error counters");
+        }
     }
 
     private async Task HandleErrorCounterButtonClickAsync(Button button)
