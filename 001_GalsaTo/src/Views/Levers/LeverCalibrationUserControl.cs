@@ -85,7 +85,7 @@ public partial class LeverCalibrationUserControl : UserControl
     /// The first press, and the first press after Cancel, only sends the "S" request and shows the
     /// current prompt. Readings begin with the following press.
     /// </summary>
-    private void NextButton_Click(object? sender, EventArgs e)
+    private async void NextButton_Click(object? sender, EventArgs e)
     {
         if (_initialStart)
         {
@@ -99,7 +99,19 @@ public partial class LeverCalibrationUserControl : UserControl
             return;
         }
 
-        _ = SetCurrentValue();
+        nextButton.Enabled = false;
+        try
+        {
+            await SetCurrentValue();
+        }
+        catch (Exception ex)
+        {
+            GlobalExceptionHandler.Show(ex, "Unable to complete 'Lever Calibration'.");
+        }
+        finally
+        {
+            nextButton.Enabled = true;
+        }
     }
 
     /// <summary>
