@@ -197,9 +197,16 @@ public partial class LeverFunctionsUserControl : UserControl
         Cursor.Current = Cursors.Default;
     }
 
-    private void SaveButton_Click(object sender, EventArgs e)
+    private async void SaveButton_Click(object sender, EventArgs e)
     {
-        HandleSaveButtonClickAsync();
+        try
+        {
+            await HandleSaveButtonClickAsync();
+        }
+        catch (Exception ex)
+        {
+            GlobalExceptionHandler.Show(ex, "Unable to save 'Lever Functions' data.");
+        }
     }
 
     private async Task HandleSaveButtonClickAsync()
@@ -262,16 +269,15 @@ public partial class LeverFunctionsUserControl : UserControl
 
                 var comboBoxReverseDirection = string.Join(",", leversDirection).Trim();
             
-                // Both sides are comma-joined, trimmed values captured at load time. The flag is
-                // never cleared, so once a differing save has happened, Back leads to calibration.
-                if (comboBoxReverseDirection != _initialLeverDirection || comboBoxChannel != _initialLeverChannel) 
-                    _parametersChanged = true;
-
                 dataToWrite = new Dictionary<string, string>();
                 ParameterHelper.AddParameter(dataToWrite, Parameters.LeverChannel, comboBoxChannel);
                 ParameterHelper.AddParameter(dataToWrite, Parameters.LeverDirection, comboBoxReverseDirection);
 
                 await _connectionV2.WriteBatchAsync(dataToWrite);
+                // Both sides are comma-joined, trimmed values captured at load time. The flag is
+                // never cleared, so once a differing save has happened, Back leads to calibration.
+                if (comboBoxReverseDirection != _initialLeverDirection || comboBoxChannel != _initialLeverChannel) 
+                    _parametersChanged = true;
                 // The backup is appended only after the write completes. If the write throws, no
                 // backup is made and the exception leaves after the finally block runs.
                 BackupManager.AppendBackup(_connectionV2.CurrentVersion, dataToWrite);
@@ -314,14 +320,13 @@ public partial class LeverFunctionsUserControl : UserControl
 
                 var comboBoxReverseDirection = string.Join(",", leversDirection).Trim();
             
-                if (comboBoxReverseDirection != _initialLeverDirection || comboBoxChannel != _initialLeverChannel) 
-                    _parametersChanged = true;
-
                 dataToWrite = new Dictionary<string, string>();
                 ParameterHelper.AddParameter(dataToWrite, Parameters.LeverChannel, comboBoxChannel);
                 ParameterHelper.AddParameter(dataToWrite, Parameters.LeverDirection, comboBoxReverseDirection);
 
                 await _connectionV2.WriteBatchAsync(dataToWrite);
+                if (comboBoxReverseDirection != _initialLeverDirection || comboBoxChannel != _initialLeverChannel) 
+                    _parametersChanged = true;
                 BackupManager.AppendBackup(_connectionV2.CurrentVersion, dataToWrite);
 
                 MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK,
@@ -570,7 +575,16 @@ public partial class LeverFunctionsUserControl : UserControl
     {
         Cursor.Current = Cursors.WaitCursor;
         
-        saveButton.PerformClick();
+        try
+        {
+            await HandleSaveButtonClickAsync();
+        }
+        catch (Exception ex)
+        {
+            Cursor.Current = Cursors.Default;
+            GlobalExceptionHandler.Show(ex, "Unable to save 'Lever Functions' data.");
+            return;
+        }
 
         await _connectionV2.StopBatchModeAsync();
             
