@@ -132,7 +132,7 @@ namespace GalsaTo.Views.Levers
                     "Winch", "Tool 1", "Tool 2", "Tool 3"
                 };
 
-                for (int i = 0; i < leverChannel.Length; i++)
+                for (int i = 0; i < leverChannel.Length && i < leverTexts.Length; i++)
                 {
                     if (leverChannel[i] != -1)
                     {
