@@ -35,9 +35,18 @@ namespace GalsaTo.Views.LoadFromFile
             NavigationService.ShowView(_previousView);
         }
 
-        private void SaveButton_Click(object sender, EventArgs e)
+        private async void SaveButton_Click(object sender, EventArgs e)
         {
-            HandleSaveButtonClickAsync();
+            try
+            {
+                await HandleSaveButtonClickAsync();
+            }
+            catch (Exception ex)
+            {
+                saveButton.Enabled = true;
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private async Task HandleSaveButtonClickAsync()
