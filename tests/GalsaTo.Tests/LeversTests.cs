@@ -218,15 +218,17 @@ public class LeversTests
             session.WaitUntil(() => session.View<PressuresOverViewUserControl>() != null &&
                                     Near(session.Find<TextBox>("innerBoomPistonPressureTextBox").Text, 120), "the pressures tab");
             var pressures = session.View<PressuresOverViewUserControl>();
+            var pressure = session.OnUi(() => session.Find<TextBox>("innerBoomPistonPressureTextBox"));
 
             session.Click("analogInputsButton");
             session.WaitUntil(() => session.View<AnalogInputsUserControl>() != null &&
                                     Near(session.Find<TextBox>("analogInput1TextBox").Text, 128), "the analog inputs tab");
-            var left = session.OnUi(() => pressures.Controls.Find("innerBoomPistonPressureTextBox", true).Single().Text);
+            Assert.True(session.OnUi(() => pressures.IsDisposed));
+            var left = session.OnUi(() => pressure.Text);
             var analog = session.OnUi(() => session.Find<TextBox>("analogInput1TextBox").Text);
             session.WaitUntil(() => session.Find<TextBox>("analogInput1TextBox").Text != analog, "the analog input to move");
             Thread.Sleep(1000);
-            Assert.Equal(left, session.OnUi(() => pressures.Controls.Find("innerBoomPistonPressureTextBox", true).Single().Text));
+            Assert.Equal(left, session.OnUi(() => pressure.Text));
         });
 
     [Fact]

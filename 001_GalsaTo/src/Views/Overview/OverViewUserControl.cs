@@ -49,16 +49,22 @@ namespace GalsaTo.Views.Overview
             Application.UseWaitCursor = false;
         }
 
-        private void BackButton_Click(object sender, EventArgs e) => HandleBackButtonClickAsync();
+        private async void BackButton_Click(object sender, EventArgs e) => await HandleBackButtonClickAsync();
 
         private async Task HandleBackButtonClickAsync()
         {
             Application.UseWaitCursor = true;
-            // Batch mode is stopped before leaving, so the main menu does not open with polling
-            // still running.
-            await _connectionV2.StopBatchModeAsync();
-            NavigationService.ShowView(new MainMenuUserControl());
-            Application.UseWaitCursor = false;
+            try
+            {
+                // Batch mode is stopped before leaving, so the main menu does not open with polling
+                // still running.
+                await _connectionV2.StopBatchModeAsync();
+                NavigationService.ShowView(new MainMenuUserControl());
+            }
+            finally
+            {
+                Application.UseWaitCursor = false;
+            }
         }
 
         private void LeversButton_Click(object sender, EventArgs e) => HandleLeverButtonClickAsync();
@@ -175,6 +181,7 @@ namespace GalsaTo.Views.Overview
             }
 
             tabViewPanel.Controls.Clear();
+            _currentVisibleUserControl?.Dispose();
             userControl.Dock = DockStyle.Fill;
             tabViewPanel.Controls.Add(userControl);
             // This field must always hold the displayed tab, because the next switch stops batch
