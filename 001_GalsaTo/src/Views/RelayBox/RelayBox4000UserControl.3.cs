@@ -52,6 +52,7 @@ namespace GalsaTo.Views.RelayBox
                         // GetComboBoxValue yields 1 when the box has no item selected, for example
                         // when its list is empty.
                         _relayConfigurations[relayAIndex].CbB = GetComboBoxValue(_relayBComboBoxes[relayAIndex]);
+                        _relayBComboBoxes[relayAIndex].SelectedIndexChanged -= RelayBComboBox_SelectedIndexChanged;
                         _relayBComboBoxes[relayAIndex].SelectedIndexChanged += RelayBComboBox_SelectedIndexChanged;
                     }
                     else
@@ -82,6 +83,7 @@ namespace GalsaTo.Views.RelayBox
                     {
                         SetComboBoxToFirstItem(_relayCComboBoxes[relayAIndex]);
                         _relayConfigurations[relayAIndex].CbC = GetComboBoxValue(_relayCComboBoxes[relayAIndex]);
+                        _relayCComboBoxes[relayAIndex].SelectedIndexChanged -= RelayCComboBox_SelectedIndexChanged;
                         _relayCComboBoxes[relayAIndex].SelectedIndexChanged += RelayCComboBox_SelectedIndexChanged;
                     }
                     else
@@ -110,6 +112,7 @@ namespace GalsaTo.Views.RelayBox
                     {
                         SetComboBoxToFirstItem(_relayDComboBoxes[relayBIndex]);
                         _relayConfigurations[relayBIndex].CbD = GetComboBoxValue(_relayDComboBoxes[relayBIndex]);
+                        _relayDComboBoxes[relayBIndex].SelectedIndexChanged -= RelayDComboBox_SelectedIndexChanged;
                         _relayDComboBoxes[relayBIndex].SelectedIndexChanged += RelayDComboBox_SelectedIndexChanged;
                     }
                     else
@@ -197,6 +200,7 @@ namespace GalsaTo.Views.RelayBox
             if (visible)
             {
                 _relayConfigurations[relayAIndex].CbC = GetComboBoxValue(_relayCComboBoxes[relayAIndex]);
+                _relayCComboBoxes[relayAIndex].SelectedIndexChanged -= RelayCComboBox_SelectedIndexChanged;
                 _relayCComboBoxes[relayAIndex].SelectedIndexChanged += RelayCComboBox_SelectedIndexChanged;
             }
             else
@@ -236,6 +240,7 @@ namespace GalsaTo.Views.RelayBox
             if (visible)
             {
                 _relayConfigurations[relayAIndex].CbD = GetComboBoxValue(_relayDComboBoxes[relayAIndex]);
+                _relayDComboBoxes[relayAIndex].SelectedIndexChanged -= RelayDComboBox_SelectedIndexChanged;
                 _relayDComboBoxes[relayAIndex].SelectedIndexChanged += RelayDComboBox_SelectedIndexChanged;
             }
             else
@@ -820,22 +825,33 @@ namespace GalsaTo.Views.RelayBox
             HandleSaveButtonClickAsync();
         }
 
-        private void BackButton_Click(object sender, EventArgs e)
+        private async void BackButton_Click(object sender, EventArgs e)
         {
-            HandleBackButtonClickAsync();
+            await HandleBackButtonClickAsync();
         }
 
         private async Task HandleBackButtonClickAsync()
         {
             Application.UseWaitCursor = true;
-            
-            // Batch mode is awaited before navigating, so the main menu opens only after it has
-            // stopped.
-            await _connectionV2.StopBatchModeAsync();
-            
-            NavigationService.ShowView(new MainMenuUserControl());
-            
-            Application.UseWaitCursor = false;
+            try
+            {
+                // Batch mode is awaited before navigating, so the main menu opens only after it has
+                // stopped or failed to stop.
+                try
+                {
+                    await _connectionV2.StopBatchModeAsync();
+                }
+                catch (Exception ex)
+                {
+                    Log.Error(ex, "Stopping batch mode failed");
+                }
+
+                NavigationService.ShowView(new MainMenuUserControl());
+            }
+            finally
+            {
+                Application.UseWaitCursor = false;
+            }
         }
 
         /// <summary>
