@@ -106,9 +106,15 @@ public class RelayBoxAndVariousTests
             // Relay 1 reads back as the whole chain that Remote led to.
             session.Click("backButton");
             session.WaitForBody<MainMenuUserControl>();
+            Answer($"{Variables.RelayBoxStatus}=1,5,0,1,0,0,0,0,0,0,0,0");
             session.Click("relayBoxButton");
             session.WaitForBody<RelayBox4000UserControl>("the XSDrive relay box");
             Assert.Equal(["Remote", "Levers", "Lever 1", "Pos", "All Menus"], "ABCDE".Select(box => session.Text($"relay1{box}ComboBox")));
+
+            // A second box, whose relays hold nothing, shows its own relays.
+            session.OnUi(() => session.Find<Button>("relayBox2Button").PerformClick());
+            session.WaitForBody<RelayBox4000UserControl>("the second relay box");
+            Assert.Equal("Not In Use", session.Text("relay1AComboBox"));
         });
 
     [Fact]

@@ -227,6 +227,9 @@ namespace GalsaTo.Views.RelayBox
                 var relayDataList = await LoadEmbeddedJsonAsync<List<Relay4000Component>>()
                     ?? throw new Exception("Unable to read relay data");
 
+                _relayConfigurations.Clear();
+                _relayVars.Clear();
+
                     // Relays are numbered 0 to 7 on the controller, and relay 1 to 8 on screen.
                     for (var relayIndex = 0; relayIndex <= 7; relayIndex++)
                 {
