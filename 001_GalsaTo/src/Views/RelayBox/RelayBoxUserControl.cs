@@ -318,16 +318,25 @@ namespace GalsaTo.Views.RelayBox
             RelayFunctionsFormClosedEventArgs e)
         {
             Application.UseWaitCursor = true;
-            var newSettings = e.NewSettings;
-            await CalculateAndSetNewRelayFunctionSettings(newSettings);
-            SetAllRelaysCheckboxStatuses();
-            // Re-reading replaces the local guess with what the controller actually stored. It
-            // also restarts the relay output polling.
-            InitializeParameters(await ReadParameters());
-
-            Enabled = true;
-            EnableAllButtonsAndCheckboxes(this);
-            Application.UseWaitCursor = false;
+            try
+            {
+                var newSettings = e.NewSettings;
+                await CalculateAndSetNewRelayFunctionSettings(newSettings);
+                SetAllRelaysCheckboxStatuses();
+                // Re-reading replaces the local guess with what the controller actually stored. It
+                // also restarts the relay output polling.
+                InitializeParameters(await ReadParameters());
+            }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to save 'Relay Box' settings");
+            }
+            finally
+            {
+                Enabled = true;
+                EnableAllButtonsAndCheckboxes(this);
+                Application.UseWaitCursor = false;
+            }
         }
 
         private void RelayFunctionSelectionFrom_CloseFormEventEmpty(object sender, EventArgs e)
