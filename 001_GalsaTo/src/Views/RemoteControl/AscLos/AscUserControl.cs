@@ -169,6 +169,10 @@ public partial class AscUserControl : UserControl
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Information);
         }
+        catch (Exception error)
+        {
+            MessageBox.Show("Unable to save data: " + error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
         finally
         {
             Application.UseWaitCursor = false;
