@@ -163,6 +163,10 @@ public class LosUserControl : UserControl
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Information);
         }
+        catch (Exception exception)
+        {
+            GlobalExceptionHandler.Show(exception, "Unable to save 'Los' data.");
+        }
         finally
         {
             Application.UseWaitCursor = false;
