@@ -558,6 +558,10 @@ public class CombiDriveG2UserControl : UserControl
             MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
         }
+        catch (Exception ex)
+        {
+            MessageBox.Show("Unable to save data: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
         finally
         {
             Application.UseWaitCursor = false;
