@@ -338,6 +338,10 @@ public partial class FunctionSpeedUserControl : UserControl
 
             MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+        catch (Exception exception)
+        {
+            GlobalExceptionHandler.Show(exception, "Unable to save 'Function Speed' data");
+        }
         finally
         {
             // This runs on every path, including the early return when the user answers No.
