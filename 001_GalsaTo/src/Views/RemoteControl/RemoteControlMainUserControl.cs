@@ -136,7 +136,17 @@ public partial class RemoteControlMainUserControl : UserControl
     {
         Application.UseWaitCursor = true;
 
-        bool isConnected = await TryCombiDriveConnection();
+        bool isConnected;
+        try
+        {
+            isConnected = await TryCombiDriveConnection();
+        }
+        catch (Exception ex)
+        {
+            Application.UseWaitCursor = false;
+            GlobalExceptionHandler.Show(ex, "Unable to connect to the remote");
+            return;
+        }
 
         // Cleared before the next view or the error box appears, so neither opens with the wait
         // cursor.
