@@ -159,6 +159,10 @@ namespace GalsaTo.Views.RemoteControl
 
                 MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to save 'Stop Legs' data.");
+            }
             finally
             {
                 Application.UseWaitCursor = false;
