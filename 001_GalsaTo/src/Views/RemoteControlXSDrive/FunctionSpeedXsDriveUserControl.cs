@@ -178,6 +178,10 @@ public partial class FunctionSpeedXsDriveUserControl : UserControl
 
             MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+        catch (Exception ex)
+        {
+            GlobalExceptionHandler.Show(ex, "Unable to save 'Function Speed' data.");
+        }
         finally
         {
             Application.UseWaitCursor = false;
