@@ -201,10 +201,18 @@ namespace GalsaTo.Views.RemoteControlXSDrive
                     // Lever numbers are 1-based but the address index is 0-based, so lever 1 with
                     // mask 5 sends "BW0,5,0=5,0,0,0". Writes run one at a time in lever order, and
                     // a failure stops the remaining levers.
-                    await _connectionV2.ReadGeneralDataAsync($"BW0,5,{lever.Key - 1}={lever.Value},0,0,0");
+                    string reply = await _connectionV2.ReadGeneralDataAsync($"BW0,5,{lever.Key - 1}={lever.Value},0,0,0");
+                    if (reply.Contains("ERR"))
+                    {
+                        throw new Exception($"Write of lever {lever.Key} was rejected: {reply}");
+                    }
                 }
 
                 MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to save 'Lever Direction' data.");
             }
             finally
             {
