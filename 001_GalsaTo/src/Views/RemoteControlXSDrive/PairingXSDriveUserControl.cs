@@ -152,6 +152,10 @@ namespace GalsaTo.Views.RemoteControlXSDrive
                 currentAddressTextBox.Text = (lowerByte + (higherByte * 256)).ToString().PadLeft(5, '0');
                 MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to save 'Pairing' data");
+            }
             finally
             {
                 Application.UseWaitCursor = false;
@@ -165,7 +169,14 @@ namespace GalsaTo.Views.RemoteControlXSDrive
         private async Task HandleBackButtonClickAsync()
         {
             Application.UseWaitCursor = true;
-            await _connectionV2.StopBatchModeAsync();
+            try
+            {
+                await _connectionV2.StopBatchModeAsync();
+            }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to stop batch mode");
+            }
             Service.NavigationService.ShowView(new RemoteControlMainXsDriveUserControl());
             Application.UseWaitCursor = false;
         }
