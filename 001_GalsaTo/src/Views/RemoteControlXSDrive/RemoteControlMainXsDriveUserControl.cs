@@ -92,12 +92,22 @@ namespace GalsaTo.Views.RemoteControlXSDrive
 
         private async Task HandleBackButtonClickAsync()
         {
-            Application.UseWaitCursor = true;
-            // Navigation waits until StopBatchModeAsync has completed, so the main menu opens only
-            // after batch mode has been stopped.
-            await _connectionV2.StopBatchModeAsync();
-            NavigationService.ShowView(new MainMenuUserControl());
-            Application.UseWaitCursor = false;
+            try
+            {
+                Application.UseWaitCursor = true;
+                // Navigation waits until StopBatchModeAsync has completed, so the main menu opens only
+                // after batch mode has been stopped.
+                await _connectionV2.StopBatchModeAsync();
+                NavigationService.ShowView(new MainMenuUserControl());
+            }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to stop batch mode");
+            }
+            finally
+            {
+                Application.UseWaitCursor = false;
+            }
         }
     }
 }
