@@ -373,6 +373,12 @@ public partial class VariousXsDriveUserControl : UserControl
               "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
         }
+        catch (Exception exception)
+        {
+            MessageBox.Show("Unable to save data: " + exception.Message, @"Error",
+                MessageBoxButtons.OK, MessageBoxIcon.Error);
+            GlobalExceptionHandler.Show(exception, "Unable to save 'Various XSDrive' data");
+        }
         finally
         {
             Application.UseWaitCursor = false; // Reset the cursor to the default state
