@@ -341,28 +341,39 @@ namespace GalsaTo.Views.Sensors
 
         private async Task HandleBackButtonClickAsync()
         {
-            Application.UseWaitCursor = true;
-            await _connectionV2.StopBatchModeAsync();
-
-            // If any button is currently blinking, toggle its text back to "Blink" and stop blinking
-            if (_activeBlinkButton != null)
+            try
             {
-                var activeGroupBox = _activeBlinkButton.Parent as GroupBox;
-                var activeSernoTextBox = activeGroupBox?.Controls.OfType<TextBox>().FirstOrDefault(tb => tb.Name.Trim().ToLower().Contains("serno"));
+                Application.UseWaitCursor = true;
+                await _connectionV2.StopBatchModeAsync();
 
-                if (activeSernoTextBox != null)
+                // If any button is currently blinking, toggle its text back to "Blink" and stop blinking
+                if (_activeBlinkButton != null)
                 {
-                    string activeSerno = activeSernoTextBox.Text;
-                    // Unlike the other stop paths, this one awaits a reply (1000 ms limit) before
-                    // the view is replaced.
-                    await _connectionV2.ReadGeneralDataWithTimeoutAsync($"YLB{activeSerno},0", 1000); // Stop blinking
-                    _activeBlinkButton.Text = "Blink"; // Revert text
-                    _activeBlinkButton = null; // Clear active blink button
-                }
-            }
+                    var activeGroupBox = _activeBlinkButton.Parent as GroupBox;
+                    var activeSernoTextBox = activeGroupBox?.Controls.OfType<TextBox>().FirstOrDefault(tb => tb.Name.Trim().ToLower().Contains("serno"));
 
-            NavigationService.ShowView(new SensorsUserControl());
-            Application.UseWaitCursor = false;
+                    if (activeSernoTextBox != null)
+                    {
+                        string activeSerno = activeSernoTextBox.Text;
+                        // Unlike the other stop paths, this one awaits a reply (1000 ms limit) before
+                        // the view is replaced.
+                        await _connectionV2.ReadGeneralDataWithTimeoutAsync($"YLB{activeSerno},0", 1000); // Stop blinking
+                        _activeBlinkButton.Text = "Blink"; // Revert text
+                        _activeBlinkButton = null; // Clear active blink button
+                    }
+                }
+
+                NavigationService.ShowView(new SensorsUserControl());
+            }
+            catch (Exception ex)
+            {
+                NavigationService.ShowView(new SensorsUserControl());
+                GlobalExceptionHandler.Show(ex, "Unable to leave 'LegBox' view");
+            }
+            finally
+            {
+                Application.UseWaitCursor = false;
+            }
         }
 
         private void SaveButton_Click(object? sender, EventArgs e)
@@ -377,24 +388,24 @@ namespace GalsaTo.Views.Sensors
             DisableComponents.SetControlsEnabled(this, false);
             Application.UseWaitCursor = true;
 
-            // If any button is currently blinking, toggle its text back to "Blink" and stop blinking
-            var activeGroupBox = _activeBlinkButton?.Parent as GroupBox;
-            if (activeGroupBox != null)
-            {
-                var activeSernoTextBox = activeGroupBox.Controls.OfType<TextBox>().FirstOrDefault(tb => tb.Name.Trim().ToLower().Contains("serno"));
-                if (activeSernoTextBox != null)
-                {
-                    string activeSerno = activeSernoTextBox.Text;
-                    _connectionV2.SendGeneralWriteCommand($"YLB{activeSerno},0"); // Stop blinking
-                    _activeBlinkButton!.Text = "Blink"; // Revert text
-                    _activeBlinkButton = null; // Clear reference
-                }
-                // Batch mode is stopped here only when a unit was blinking.
-                await _connectionV2.StopBatchModeAsync();
-            }
-
             try
             {
+                // If any button is currently blinking, toggle its text back to "Blink" and stop blinking
+                var activeGroupBox = _activeBlinkButton?.Parent as GroupBox;
+                if (activeGroupBox != null)
+                {
+                    var activeSernoTextBox = activeGroupBox.Controls.OfType<TextBox>().FirstOrDefault(tb => tb.Name.Trim().ToLower().Contains("serno"));
+                    if (activeSernoTextBox != null)
+                    {
+                        string activeSerno = activeSernoTextBox.Text;
+                        _connectionV2.SendGeneralWriteCommand($"YLB{activeSerno},0"); // Stop blinking
+                        _activeBlinkButton!.Text = "Blink"; // Revert text
+                        _activeBlinkButton = null; // Clear reference
+                    }
+                    // Batch mode is stopped here only when a unit was blinking.
+                    await _connectionV2.StopBatchModeAsync();
+                }
+
                 // Save confirmation
                 DialogResult res = MessageBox.Show("Do you want to save changes?", "Save changes?", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
@@ -470,6 +481,10 @@ namespace GalsaTo.Views.Sensors
                 await _connectionV2.ReadGeneralDataWithTimeoutAsync("YLV", 1000);
 
                 MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to save 'LegBox' data");
             }
             finally
             {
