@@ -310,9 +310,16 @@ namespace GalsaTo.Views.Sensors
                 }
             }
         }
-        private void SaveButton_Click(object sender, EventArgs e)
+        private async void SaveButton_Click(object sender, EventArgs e)
         {
-            HandleSaveButtonClickAsync();
+            try
+            {
+                await HandleSaveButtonClickAsync();
+            }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to save 'Len' data");
+            }
         }
         /// <summary>
         /// Controls are disabled for the whole save and re-enabled in the finally block. That also
