@@ -68,7 +68,7 @@ namespace GalsaTo.Views.Sensors
             }
             catch (Exception ex)
             {
-                NavigationService.ShowView(new SensorsUserControl());
+                NavigationService.ShowView(new MainMenuUserControl());
                 GlobalExceptionHandler.Show(ex, "Unable to load 'Sensors' data");
             }
             finally
