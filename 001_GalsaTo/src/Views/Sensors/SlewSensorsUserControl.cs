@@ -218,6 +218,10 @@ public partial class SlewSensorsUserControl : UserControl
             MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK,
                 MessageBoxIcon.Information);
         }
+        catch (Exception ex)
+        {
+            GlobalExceptionHandler.Show(ex, "Unable to save 'Slew Sensors' data");
+        }
         finally
         {
             Application.UseWaitCursor = false;
@@ -270,13 +274,23 @@ public partial class SlewSensorsUserControl : UserControl
                     _slewAngle90 = _slewLenPosition;
                     Application.UseWaitCursor = true;
                     backButton.Enabled = false;
-                    Dictionary<string, string> dataToWrite = [];
-                    ParameterHelper.AddParameter(dataToWrite, Parameters.SlewAngle0, _slewAngle0);
-                    ParameterHelper.AddParameter(dataToWrite, Parameters.SlewAngle90, _slewAngle90);
-                    await _connectionV2.WriteBatchAsync(dataToWrite);
-                    BackupManager.AppendBackup(_connectionV2.CurrentVersion, dataToWrite);
-                    Application.UseWaitCursor = false;
-                    backButton.Enabled = true;
+                    try
+                    {
+                        Dictionary<string, string> dataToWrite = [];
+                        ParameterHelper.AddParameter(dataToWrite, Parameters.SlewAngle0, _slewAngle0);
+                        ParameterHelper.AddParameter(dataToWrite, Parameters.SlewAngle90, _slewAngle90);
+                        await _connectionV2.WriteBatchAsync(dataToWrite);
+                        BackupManager.AppendBackup(_connectionV2.CurrentVersion, dataToWrite);
+                    }
+                    catch (Exception ex)
+                    {
+                        GlobalExceptionHandler.Show(ex, "Unable to calibrate Slew Sensor");
+                    }
+                    finally
+                    {
+                        Application.UseWaitCursor = false;
+                        backButton.Enabled = true;
+                    }
                 }
             }
         }
