@@ -147,11 +147,22 @@ namespace GalsaTo.Views.Sensors
         private async Task HandleBackButtonClickAsync()
         {
             Application.UseWaitCursor = true;
-            // Batch mode is stopped before navigating so no more updates write into this control
-            // after it is replaced.
-            await _connectionV2.StopBatchModeAsync();
-            NavigationService.ShowView(new SensorsUserControl());
-            Application.UseWaitCursor = false;
+            try
+            {
+                // Batch mode is stopped before navigating so no more updates write into this control
+                // after it is replaced.
+                await _connectionV2.StopBatchModeAsync();
+                NavigationService.ShowView(new SensorsUserControl());
+            }
+            catch (Exception ex)
+            {
+                NavigationService.ShowView(new SensorsUserControl());
+                GlobalExceptionHandler.Show(ex, "Unable to stop 'Tilt Sensors' updates");
+            }
+            finally
+            {
+                Application.UseWaitCursor = false;
+            }
         }
 
         private async Task<Dictionary<string, string>> ReadParameters()
