@@ -560,7 +560,7 @@ public class StabilityDigitalUserControl : UserControl
                 string.Join(",", [newNegativeConnections]));
 
             // The write comes before the backup. If it throws, neither the backup nor the success
-            // message happens, and since there is no catch here, only the finally block runs.
+            // message happens, and the catch below shows the error before the finally block runs.
             await _connectionV2.WriteBatchAsync(dataToWrite);
 
             // The backup stores exactly the dictionary that was just written, tagged with the
@@ -569,6 +569,10 @@ public class StabilityDigitalUserControl : UserControl
 
             MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK,
                 MessageBoxIcon.Information);
+        }
+        catch (Exception ex)
+        {
+            GlobalExceptionHandler.Show(ex, "Unable to save 'Stability Digital' data");
         }
         finally
         {
