@@ -281,6 +281,10 @@ namespace GalsaTo.Views.Various
 
                 MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to save 'Various' data");
+            }
             finally
             {
                 Application.UseWaitCursor = false;
