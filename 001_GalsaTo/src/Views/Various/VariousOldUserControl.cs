@@ -397,6 +397,10 @@ namespace GalsaTo.Views.Various
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
             }
+            catch (Exception exception)
+            {
+                GlobalExceptionHandler.Show(exception, "Unable to save 'Various' data");
+            }
             finally
             {
                 Application.UseWaitCursor = false;
