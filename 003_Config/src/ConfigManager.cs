@@ -67,6 +67,7 @@ namespace Config
 
             string jsonString = JsonConvert.SerializeObject(files, Formatting.Indented);
 
+            Directory.CreateDirectory(ConfigConstants.ConfigFolderPath);
             File.WriteAllText(ConfigConstants.ConfigFilePath, jsonString);
         }
         /// <summary>
@@ -103,7 +104,7 @@ namespace Config
             // exception.
             var builder = new ConfigurationBuilder()
                 .SetBasePath(ConfigConstants.ConfigFolderPath)
-                .AddJsonFile(ConfigConstants.ConfigFile, reloadOnChange: true, optional: true);
+                .AddJsonFile(ConfigConstants.ConfigFile, reloadOnChange: false, optional: true);
 
             return builder.Build();
         }
