@@ -775,7 +775,11 @@ namespace GalsaTo.Views.RemoteControlXSDrive
                 for (int outputIndex = 0; outputIndex < 12; outputIndex++)
                 {
                     string input = $"BW0,7,{outputIndex}={_output[outputIndex]},0,0,0";
-                    await _connectionV2.WriteGeneralDataAsync(input);
+                    string reply = await _connectionV2.WriteGeneralDataAsync(input);
+                    if (reply.Contains("ERR"))
+                    {
+                        throw new Exception($"Write of output {outputIndex} was rejected: {reply}");
+                    }
                 }
 
                 await _connectionV2.WriteBatchAsync(dataToWrite);

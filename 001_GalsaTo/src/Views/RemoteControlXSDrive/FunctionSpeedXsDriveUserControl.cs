@@ -170,7 +170,11 @@ public partial class FunctionSpeedXsDriveUserControl : UserControl
 
             // This raw command is sent before the batch write. If it throws, the batch write is
             // skipped, and the finally block still restores the controls.
-            await _connectionV2.ReadGeneralDataAsync("BW0,6,1=" + slowSpeedNumericUpDown.Value.ToString() + ",0,0,0");
+            string reply = await _connectionV2.ReadGeneralDataAsync("BW0,6,1=" + slowSpeedNumericUpDown.Value.ToString() + ",0,0,0");
+            if (reply.Contains("ERR"))
+            {
+                throw new Exception($"Write of the slow speed was rejected: {reply}");
+            }
 
 
 

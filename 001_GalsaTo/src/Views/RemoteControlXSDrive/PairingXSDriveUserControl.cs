@@ -143,8 +143,16 @@ namespace GalsaTo.Views.RemoteControlXSDrive
                 // The address is written before the frequency setting. If a write throws, the box
                 // is not cleared and no success message appears, but finally still restores the
                 // cursor and controls.
-                await _connectionV2.ReadGeneralDataAsync($"BW0,11,0={lowerByte},{higherByte},0,0");
-                await _connectionV2.ReadGeneralDataAsync($"BW0,19,0={newFrequencyNumber},0,0,0");
+                string addressReply = await _connectionV2.ReadGeneralDataAsync($"BW0,11,0={lowerByte},{higherByte},0,0");
+                if (addressReply.Contains("ERR"))
+                {
+                    throw new Exception($"Write of the address was rejected: {addressReply}");
+                }
+                string frequencyReply = await _connectionV2.ReadGeneralDataAsync($"BW0,19,0={newFrequencyNumber},0,0,0");
+                if (frequencyReply.Contains("ERR"))
+                {
+                    throw new Exception($"Write of the frequency was rejected: {frequencyReply}");
+                }
                 serialNumberTextBox.Text = "";
 
                 // The display is rebuilt from the bytes just written, not read back from the

@@ -363,9 +363,13 @@ public partial class VariousXsDriveUserControl : UserControl
           ParameterHelper.AddParameter(parametersToSave, Parameters.StabilizerDumpActive, (CalculateStabDumpActive() + 1).ToString());
           ParameterHelper.AddParameter(parametersToSave, Parameters.StopToolLoadPosNeg, valueStopTool);
 
-          await _connectionV2.ReadGeneralDataAsync($"BW0,10,0={numberOfMenusNumericUpDown.Value.ToString()},0,0,0");
-          await _connectionV2.ReadGeneralDataAsync($"BW0,10,1={loopMenus},0,0,0");
-          await _connectionV2.ReadGeneralDataAsync($"BW0,10,2={remoteOffTimeNumericUpDown.Value.ToString()},0,0,0");
+          string menusReply = await _connectionV2.ReadGeneralDataAsync($"BW0,10,0={numberOfMenusNumericUpDown.Value.ToString()},0,0,0");
+          string loopReply = await _connectionV2.ReadGeneralDataAsync($"BW0,10,1={loopMenus},0,0,0");
+          string offTimeReply = await _connectionV2.ReadGeneralDataAsync($"BW0,10,2={remoteOffTimeNumericUpDown.Value.ToString()},0,0,0");
+          if (menusReply.Contains("ERR") || loopReply.Contains("ERR") || offTimeReply.Contains("ERR"))
+          {
+              throw new Exception("Write of the remote's menu settings was rejected");
+          }
           await _connectionV2.WriteBatchAsync(parametersToSave);
 
 
