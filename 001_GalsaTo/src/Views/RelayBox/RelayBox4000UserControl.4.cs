@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using GalsaTo.ErrorHandling;
 using GalsaTo.Helpers;
 using Serilog;
 using Button = System.Windows.Forms.Button;
@@ -61,6 +62,10 @@ namespace GalsaTo.Views.RelayBox
 
                 MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to save 'Relay Box 4000' data.");
             }
             finally
             {

@@ -126,6 +126,10 @@ public partial class AscXsDriveUserControl : UserControl
 
             MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
+        catch (Exception ex)
+        {
+            GlobalExceptionHandler.Show(ex, "Unable to save 'ASC XDrive' data");
+        }
         finally
         {
             Application.UseWaitCursor = false;

@@ -787,6 +787,10 @@ namespace GalsaTo.Views.RemoteControlXSDrive
                 MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
             }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to save 'Function Selection XSDrive' data.");
+            }
             finally
             {
                 // Also runs when the user answers No, re-enabling the controls disabled above.

@@ -301,6 +301,10 @@ namespace GalsaTo.Views.Sensors
                 await InitializeControls();
                 MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to save 'Boom Box' data");
+            }
             finally
             {
                 // Return to normal operations

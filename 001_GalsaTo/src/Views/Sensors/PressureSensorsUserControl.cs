@@ -317,6 +317,10 @@ namespace GalsaTo.Views.Sensors
                 MessageBox.Show("Changes have been saved successfully.", "Saved",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            catch (Exception exception)
+            {
+                GlobalExceptionHandler.Show(exception, "Unable to save 'Pressure Sensors' data");
+            }
             finally
             {
                 Application.UseWaitCursor = false;

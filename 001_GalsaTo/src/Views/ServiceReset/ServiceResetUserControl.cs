@@ -205,6 +205,10 @@ namespace GalsaTo.Views.ServiceReset
 
                 MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            catch (Exception exception)
+            {
+                GlobalExceptionHandler.Show(exception, "Unable to save 'Service Reset' data");
+            }
             finally
             {
                 Application.UseWaitCursor = false;
