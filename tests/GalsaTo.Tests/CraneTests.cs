@@ -99,6 +99,14 @@ public class CraneTests
             Assert.True(session.Checked("adcCheckBox"));
             Assert.False(session.Checked("ascCheckBox"));
             Assert.False(Shown(session, "remCheckBox"));
+
+            // A bit above the shown options (128) leaves the options' own bits as they are.
+            Answer($"{Parameters.SystemType}=179");
+            session.Open<CraneUserControl>("backButton");
+            session.Open<SystemTypeNewSpaceUserControl>("systemTypeButton");
+            Assert.Equal("179", session.Text("systemTypeTextBox"));
+            Assert.True(session.Checked("jibCheckBox"));
+            Assert.False(session.Checked("ascCheckBox"));
         });
 
     [Fact]
@@ -175,6 +183,12 @@ public class CraneTests
             session.WaitUntil(() => session.Find<CheckBox>("trailerConnectedCheckBox").Checked, "the trailer connected");
             Answer(Variables.TrailerConnection + "=0");
             session.WaitUntil(() => !session.Find<CheckBox>("trailerConnectedCheckBox").Checked, "the trailer disconnected");
+
+            // An axle mass list without the trailer's weights still shows the truck's.
+            Answer($"{Parameters.AxleMass}=8000,9500,1350,2");
+            session.Open<CraneUserControl>("backButton");
+            session.Open<VehicleInformationUserControl>("vehicleInformationButton");
+            Assert.Equal("8000 kg", session.Text("truckFrontWeightTextBox"));
         });
 
     [Fact]

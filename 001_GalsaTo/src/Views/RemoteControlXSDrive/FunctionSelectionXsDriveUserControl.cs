@@ -775,13 +775,21 @@ namespace GalsaTo.Views.RemoteControlXSDrive
                 for (int outputIndex = 0; outputIndex < 12; outputIndex++)
                 {
                     string input = $"BW0,7,{outputIndex}={_output[outputIndex]},0,0,0";
-                    await _connectionV2.WriteGeneralDataAsync(input);
+                    string reply = await _connectionV2.WriteGeneralDataAsync(input);
+                    if (reply.Contains("ERR"))
+                    {
+                        throw new Exception($"Write of output {outputIndex} was rejected: {reply}");
+                    }
                 }
 
                 await _connectionV2.WriteBatchAsync(dataToWrite);
 
                 MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                GlobalExceptionHandler.Show(ex, "Unable to save 'Function Selection XSDrive' data.");
             }
             finally
             {

@@ -170,13 +170,21 @@ public partial class FunctionSpeedXsDriveUserControl : UserControl
 
             // This raw command is sent before the batch write. If it throws, the batch write is
             // skipped, and the finally block still restores the controls.
-            await _connectionV2.ReadGeneralDataAsync("BW0,6,1=" + slowSpeedNumericUpDown.Value.ToString() + ",0,0,0");
+            string reply = await _connectionV2.ReadGeneralDataAsync("BW0,6,1=" + slowSpeedNumericUpDown.Value.ToString() + ",0,0,0");
+            if (reply.Contains("ERR"))
+            {
+                throw new Exception($"Write of the slow speed was rejected: {reply}");
+            }
 
 
 
             await _connectionV2.WriteBatchAsync(dataToSave);
 
             MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+        catch (Exception ex)
+        {
+            GlobalExceptionHandler.Show(ex, "Unable to save 'Function Speed' data.");
         }
         finally
         {
