@@ -1,6 +1,6 @@
 // Stand-in for the crane controller device (development only, not the real firmware).
 // Turns one command line into the controller's answer lines. The line framing (echo, CR LF,
-// prompt) is done by Program; the client side is 004_PortConnection/src/ConnectionV2.cs.
+// prompt) is done by Program; the client side is PortConnection/src/ConnectionV2.cs.
 
 using System.Globalization;
 
