@@ -26,9 +26,9 @@ namespace GalsaTo.Views.RelayBox
 
             // Array.IndexOf returns -1 when the sender is not in this level's array, and then the
             // block is skipped.
-            var relayAIndex = Array.IndexOf(_relayAComboBoxes, comboBox);
+            var relayIndex = Array.IndexOf(_relayAComboBoxes, comboBox);
 
-            if (relayAIndex != -1)
+            if (relayIndex != -1)
             {
                 var selectedItem = comboBox.SelectedItem as ComboBoxItem;
                 if (selectedItem != null)
@@ -37,126 +37,126 @@ namespace GalsaTo.Views.RelayBox
                     {
                         // int.Parse throws FormatException for a non-integer Value. A null Value
                         // leaves the previous CbA in place.
-                        _relayConfigurations[relayAIndex].CbA = int.Parse(selectedItem.Value);
+                        _relayConfigurations[relayIndex].CbA = int.Parse(selectedItem.Value);
                     }
 
                     var visible = selectedItem.NextCb;
-                    _relayBComboBoxes![relayAIndex].Visible = visible;
+                    _relayBComboBoxes![relayIndex].Visible = visible;
 
                     if (visible)
                     {
                         // Setting SelectedIndex raises SelectedIndexChanged on that box
                         // synchronously, so any handler already attached to it runs before the
                         // next line reads its value.
-                        SetComboBoxToFirstItem(_relayBComboBoxes[relayAIndex]);
+                        SetComboBoxToFirstItem(_relayBComboBoxes[relayIndex]);
                         // GetComboBoxValue yields 1 when the box has no item selected, for example
                         // when its list is empty.
-                        _relayConfigurations[relayAIndex].CbB = GetComboBoxValue(_relayBComboBoxes[relayAIndex]);
-                        _relayBComboBoxes[relayAIndex].SelectedIndexChanged -= RelayBComboBox_SelectedIndexChanged;
-                        _relayBComboBoxes[relayAIndex].SelectedIndexChanged += RelayBComboBox_SelectedIndexChanged;
+                        _relayConfigurations[relayIndex].CbB = GetComboBoxValue(_relayBComboBoxes[relayIndex]);
+                        _relayBComboBoxes[relayIndex].SelectedIndexChanged -= RelayBComboBox_SelectedIndexChanged;
+                        _relayBComboBoxes[relayIndex].SelectedIndexChanged += RelayBComboBox_SelectedIndexChanged;
                     }
                     else
                     {
                         // Zero B through E, then rebuild, so all deeper boxes of this row are
                         // hidden.
-                        ResetRelayValues(_relayConfigurations[relayAIndex], "B");
+                        ResetRelayValues(_relayConfigurations[relayIndex], "B");
                         HandleRelaySelection(_relayConfigurations, _relayAComboBoxes!, _relayBComboBoxes!, _relayCComboBoxes!, _relayDComboBoxes!, _relayEComboBoxes!);
                     }
                 }
             }
 
-            relayAIndex = Array.IndexOf(_relayBComboBoxes, comboBox);
-            if (relayAIndex != -1)
+            relayIndex = Array.IndexOf(_relayBComboBoxes, comboBox);
+            if (relayIndex != -1)
             {
                 var selectedItem = comboBox.SelectedItem as ComboBoxItem;
                 if (selectedItem != null)
                 {
                     if (selectedItem.Value != null)
                     {
-                        _relayConfigurations[relayAIndex].CbB = int.Parse(selectedItem.Value);
+                        _relayConfigurations[relayIndex].CbB = int.Parse(selectedItem.Value);
                     }
 
                     var visible = selectedItem.NextCb;
-                    _relayCComboBoxes![relayAIndex].Visible = visible;
+                    _relayCComboBoxes![relayIndex].Visible = visible;
 
                     if (visible)
                     {
-                        SetComboBoxToFirstItem(_relayCComboBoxes[relayAIndex]);
-                        _relayConfigurations[relayAIndex].CbC = GetComboBoxValue(_relayCComboBoxes[relayAIndex]);
-                        _relayCComboBoxes[relayAIndex].SelectedIndexChanged -= RelayCComboBox_SelectedIndexChanged;
-                        _relayCComboBoxes[relayAIndex].SelectedIndexChanged += RelayCComboBox_SelectedIndexChanged;
+                        SetComboBoxToFirstItem(_relayCComboBoxes[relayIndex]);
+                        _relayConfigurations[relayIndex].CbC = GetComboBoxValue(_relayCComboBoxes[relayIndex]);
+                        _relayCComboBoxes[relayIndex].SelectedIndexChanged -= RelayCComboBox_SelectedIndexChanged;
+                        _relayCComboBoxes[relayIndex].SelectedIndexChanged += RelayCComboBox_SelectedIndexChanged;
                     }
                     else
                     {
-                        ResetRelayValues(_relayConfigurations[relayAIndex], "C");
+                        ResetRelayValues(_relayConfigurations[relayIndex], "C");
                     }
                 }
             }
 
 
-            var relayBIndex = Array.IndexOf(_relayCComboBoxes, comboBox);
-            if (relayBIndex != -1)
+            relayIndex = Array.IndexOf(_relayCComboBoxes, comboBox);
+            if (relayIndex != -1)
             {
                 var selectedItem = comboBox.SelectedItem as ComboBoxItem;
                 if (selectedItem != null)
                 {
                     if (selectedItem.Value != null)
                     {
-                        _relayConfigurations[relayBIndex].CbC = int.Parse(selectedItem.Value);
+                        _relayConfigurations[relayIndex].CbC = int.Parse(selectedItem.Value);
                     }
 
                     var visible = selectedItem.NextCb;
-                    _relayDComboBoxes![relayBIndex].Visible = visible;
+                    _relayDComboBoxes![relayIndex].Visible = visible;
 
                     if (visible)
                     {
-                        SetComboBoxToFirstItem(_relayDComboBoxes[relayBIndex]);
-                        _relayConfigurations[relayBIndex].CbD = GetComboBoxValue(_relayDComboBoxes[relayBIndex]);
-                        _relayDComboBoxes[relayBIndex].SelectedIndexChanged -= RelayDComboBox_SelectedIndexChanged;
-                        _relayDComboBoxes[relayBIndex].SelectedIndexChanged += RelayDComboBox_SelectedIndexChanged;
+                        SetComboBoxToFirstItem(_relayDComboBoxes[relayIndex]);
+                        _relayConfigurations[relayIndex].CbD = GetComboBoxValue(_relayDComboBoxes[relayIndex]);
+                        _relayDComboBoxes[relayIndex].SelectedIndexChanged -= RelayDComboBox_SelectedIndexChanged;
+                        _relayDComboBoxes[relayIndex].SelectedIndexChanged += RelayDComboBox_SelectedIndexChanged;
                     }
                     else
                     {
-                        ResetRelayValues(_relayConfigurations[relayBIndex], "D");
+                        ResetRelayValues(_relayConfigurations[relayIndex], "D");
                     }
                 }
             }
 
 
-            var relayCIndex = Array.IndexOf(_relayDComboBoxes, comboBox);
-            if (relayCIndex != -1)
+            relayIndex = Array.IndexOf(_relayDComboBoxes, comboBox);
+            if (relayIndex != -1)
             {
                 var selectedItem = comboBox.SelectedItem as ComboBoxItem;
                 if (selectedItem != null)
                 {
                     if (selectedItem.Value != null)
                     {
-                        _relayConfigurations[relayCIndex].CbD = int.Parse(selectedItem.Value);
+                        _relayConfigurations[relayIndex].CbD = int.Parse(selectedItem.Value);
                     }
 
                     var visible = selectedItem.NextCb;
-                    _relayEComboBoxes![relayCIndex].Visible = visible;
+                    _relayEComboBoxes![relayIndex].Visible = visible;
 
                     if (visible)
                     {
-                        SetComboBoxToFirstItem(_relayEComboBoxes[relayCIndex]);
-                        _relayConfigurations[relayCIndex].CbE = GetComboBoxValue(_relayEComboBoxes[relayCIndex]);
+                        SetComboBoxToFirstItem(_relayEComboBoxes[relayIndex]);
+                        _relayConfigurations[relayIndex].CbE = GetComboBoxValue(_relayEComboBoxes[relayIndex]);
                     }
                     else
                     {
                         // ResetRelayValues has no "E" case, so E is cleared directly.
-                        _relayConfigurations[relayCIndex].CbE = 0;
+                        _relayConfigurations[relayIndex].CbE = 0;
                     }
                 }
             }
 
-            var relayDIndex = Array.IndexOf(_relayEComboBoxes, comboBox);
-            if (relayDIndex != -1)
+            relayIndex = Array.IndexOf(_relayEComboBoxes, comboBox);
+            if (relayIndex != -1)
             {
                 var selectedItem = comboBox.SelectedItem as ComboBoxItem;
                 if (selectedItem != null && selectedItem.Value != null)
                 {
-                    _relayConfigurations[relayDIndex].CbE = int.Parse(selectedItem.Value);
+                    _relayConfigurations[relayIndex].CbE = int.Parse(selectedItem.Value);
                 }
             }
 
@@ -166,7 +166,7 @@ namespace GalsaTo.Views.RelayBox
         }
         #endregion
 
-        #region Relay Box 2nd Dropbox Combo Box Selected Index Changed
+        #region Relay Box 2nd Dropdown Combo Box Selected Index Changed
         /// <summary>
         /// Unlike the shared handler, this keeps the C box's current selection instead of moving it
         /// to the first item, and it does not rebuild the dropdowns.
@@ -178,8 +178,8 @@ namespace GalsaTo.Views.RelayBox
                 return;
             }
 
-            var relayAIndex = Array.IndexOf(_relayBComboBoxes, comboBox);
-            if (relayAIndex == -1)
+            var relayIndex = Array.IndexOf(_relayBComboBoxes, comboBox);
+            if (relayIndex == -1)
             {
                 return;
             }
@@ -191,26 +191,26 @@ namespace GalsaTo.Views.RelayBox
 
             if (selectedItem.Value != null)
             {
-                _relayConfigurations[relayAIndex].CbB = int.Parse(selectedItem.Value);
+                _relayConfigurations[relayIndex].CbB = int.Parse(selectedItem.Value);
             }
 
             var visible = selectedItem.NextCb;
-            _relayCComboBoxes![relayAIndex].Visible = visible;
+            _relayCComboBoxes![relayIndex].Visible = visible;
 
             if (visible)
             {
-                _relayConfigurations[relayAIndex].CbC = GetComboBoxValue(_relayCComboBoxes[relayAIndex]);
-                _relayCComboBoxes[relayAIndex].SelectedIndexChanged -= RelayCComboBox_SelectedIndexChanged;
-                _relayCComboBoxes[relayAIndex].SelectedIndexChanged += RelayCComboBox_SelectedIndexChanged;
+                _relayConfigurations[relayIndex].CbC = GetComboBoxValue(_relayCComboBoxes[relayIndex]);
+                _relayCComboBoxes[relayIndex].SelectedIndexChanged -= RelayCComboBox_SelectedIndexChanged;
+                _relayCComboBoxes[relayIndex].SelectedIndexChanged += RelayCComboBox_SelectedIndexChanged;
             }
             else
             {
-                ResetRelayValues(_relayConfigurations[relayAIndex], "C");
+                ResetRelayValues(_relayConfigurations[relayIndex], "C");
             }
         }
         #endregion
 
-        #region Relay Box 3rd Dropbox Combo Box Selected Index Changed
+        #region Relay Box 3rd Dropdown Combo Box Selected Index Changed
         private void RelayCComboBox_SelectedIndexChanged(object? sender, EventArgs e)
         {
             if (sender is not ComboBox comboBox)
@@ -218,8 +218,8 @@ namespace GalsaTo.Views.RelayBox
                 return;
             }
 
-            var relayAIndex = Array.IndexOf(_relayCComboBoxes, comboBox);
-            if (relayAIndex == -1)
+            var relayIndex = Array.IndexOf(_relayCComboBoxes, comboBox);
+            if (relayIndex == -1)
             {
                 return;
             }
@@ -231,26 +231,26 @@ namespace GalsaTo.Views.RelayBox
 
             if (selectedItem.Value != null)
             {
-                _relayConfigurations[relayAIndex].CbC = int.Parse(selectedItem.Value);
+                _relayConfigurations[relayIndex].CbC = int.Parse(selectedItem.Value);
             }
 
             var visible = selectedItem.NextCb;
-            _relayDComboBoxes![relayAIndex].Visible = visible;
+            _relayDComboBoxes![relayIndex].Visible = visible;
 
             if (visible)
             {
-                _relayConfigurations[relayAIndex].CbD = GetComboBoxValue(_relayDComboBoxes[relayAIndex]);
-                _relayDComboBoxes[relayAIndex].SelectedIndexChanged -= RelayDComboBox_SelectedIndexChanged;
-                _relayDComboBoxes[relayAIndex].SelectedIndexChanged += RelayDComboBox_SelectedIndexChanged;
+                _relayConfigurations[relayIndex].CbD = GetComboBoxValue(_relayDComboBoxes[relayIndex]);
+                _relayDComboBoxes[relayIndex].SelectedIndexChanged -= RelayDComboBox_SelectedIndexChanged;
+                _relayDComboBoxes[relayIndex].SelectedIndexChanged += RelayDComboBox_SelectedIndexChanged;
             }
             else
             {
-                ResetRelayValues(_relayConfigurations[relayAIndex], "D");
+                ResetRelayValues(_relayConfigurations[relayIndex], "D");
             }
         }
         #endregion
 
-        #region Relay Box 4th Dropbox Combo Box Selected Index Changed
+        #region Relay Box 4th Dropdown Combo Box Selected Index Changed
         private void RelayDComboBox_SelectedIndexChanged(object? sender, EventArgs e)
         {
             if (sender is not ComboBox comboBox)
@@ -258,8 +258,8 @@ namespace GalsaTo.Views.RelayBox
                 return;
             }
 
-            var relayAIndex = Array.IndexOf(_relayDComboBoxes, comboBox);
-            if (relayAIndex == -1)
+            var relayIndex = Array.IndexOf(_relayDComboBoxes, comboBox);
+            if (relayIndex == -1)
             {
                 return;
             }
@@ -271,19 +271,19 @@ namespace GalsaTo.Views.RelayBox
 
             if (selectedItem.Value != null)
             {
-                _relayConfigurations[relayAIndex].CbD = int.Parse(selectedItem.Value);
+                _relayConfigurations[relayIndex].CbD = int.Parse(selectedItem.Value);
             }
 
             var visible = selectedItem.NextCb;
-            _relayEComboBoxes![relayAIndex].Visible = visible;
+            _relayEComboBoxes![relayIndex].Visible = visible;
 
             if (visible)
             {
-                _relayConfigurations[relayAIndex].CbE = GetComboBoxValue(_relayEComboBoxes[relayAIndex]);
+                _relayConfigurations[relayIndex].CbE = GetComboBoxValue(_relayEComboBoxes[relayIndex]);
             }
             else
             {
-                ResetRelayValues(_relayConfigurations[relayAIndex], "E");
+                ResetRelayValues(_relayConfigurations[relayIndex], "E");
             }
         }
         #endregion
@@ -400,17 +400,17 @@ namespace GalsaTo.Views.RelayBox
                     else
                     {
                         relayCComboBoxes[i].Visible = true;
-                        var relayVar1 = relayConfigurations[i].CbA;
-                        var relayVar2 = relayConfigurations[i].CbB;
+                        var cbA = relayConfigurations[i].CbA;
+                        var cbB = relayConfigurations[i].CbB;
                         object[] cbCItems;
 
                         // The C list depends on the (CbA, CbB) pair. Pairs (1,1), (1,3), (1,6),
                         // (4,1), (4,3), (4,4), (5,1) and (5,2) have their own lists. (1,2) and
                         // (4,2) use the menus list, and every other pair gets an empty list.
-                        switch (relayVar1)
+                        switch (cbA)
                         {
                             case 1:
-                                switch (relayVar2)
+                                switch (cbB)
                                 {
                                     case 1:
                                         cbCItems = _cbB1C1ComboBoxItems!;
@@ -435,7 +435,7 @@ namespace GalsaTo.Views.RelayBox
                                 }
                                 break;
                             case 4:
-                                switch (relayVar2)
+                                switch (cbB)
                                 {
                                     case 1:
                                         cbCItems = _cbB4C1ComboBoxItems!;
@@ -460,7 +460,7 @@ namespace GalsaTo.Views.RelayBox
                                 }
                                 break;
                             case 5:
-                                switch (relayVar2)
+                                switch (cbB)
                                 {
                                     case 1:
                                     case 2:
