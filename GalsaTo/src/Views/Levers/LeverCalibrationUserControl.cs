@@ -35,7 +35,7 @@ public partial class LeverCalibrationUserControl : UserControl
     /// Collected readings per group: centre, then the step-2 reading, then the step-3 reading,
     /// filled in step by step.
     /// </summary>
-    private Dictionary<int, (int lower, int middle, int upper)> _valuesToSave = new();
+    private Dictionary<int, (int centre, int firstExtreme, int secondExtreme)> _valuesToSave = new();
     private string[]? _levelChannels;
     private string[]? _leverDirection;
 
@@ -125,16 +125,16 @@ public partial class LeverCalibrationUserControl : UserControl
         {
             case 1:
             {
-                if (!int.TryParse(await ReadCurrentValue(), out var lower))
+                if (!int.TryParse(await ReadCurrentValue(), out var centre))
                     return;
 
                 // The centre reading must fall inside the inclusive band 108..148. For example,
                 // 128 passes, while 100 or 150 shows the "not centered" message.
-                if (lower is >= CenterLowerLimit and <= CenterUpperLimit)
+                if (centre is >= CenterLowerLimit and <= CenterUpperLimit)
                 {
-                    // The tuple field named lower holds this centre reading. SaveCalibratedValues
-                    // later writes it as the offset and subtracts it from both extremes.
-                    _valuesToSave.Add(_order.group, (lower, 0, 0));
+                    // SaveCalibratedValues later writes the centre as the offset and subtracts it
+                    // from both extremes.
+                    _valuesToSave.Add(_order.group, (centre, 0, 0));
                     SetCheckbox();
                     _order.step++;
                     informationLabel.Text = _labels[_order.group][_order.step];
@@ -151,18 +151,18 @@ public partial class LeverCalibrationUserControl : UserControl
             {
                 // If either the reading or this lever's direction entry fails to parse, the step
                 // is silently left as it was, with no message.
-                if (int.TryParse(await ReadCurrentValue(), out var middle) &&
+                if (int.TryParse(await ReadCurrentValue(), out var firstExtreme) &&
                     int.TryParse(_leverDirection![_order.group - 1], out var direction))
                 {
                     // Direction 0 expects the step-2 reading at or below the centre band
                     // (16..108); any other direction value expects it at or above it (148..224).
                     // The bounds are inclusive.
-                    var minimumMiddle = direction == 0 ? LowerLimit : CenterUpperLimit;
-                    var maximumMiddle = direction == 0 ? CenterLowerLimit : UpperLimit;
+                    var minimumFirstExtreme = direction == 0 ? LowerLimit : CenterUpperLimit;
+                    var maximumFirstExtreme = direction == 0 ? CenterLowerLimit : UpperLimit;
 
-                    if (middle >= minimumMiddle && middle <= maximumMiddle)
+                    if (firstExtreme >= minimumFirstExtreme && firstExtreme <= maximumFirstExtreme)
                     {
-                        _valuesToSave[_order.group] = (_valuesToSave[_order.group].lower, middle, 0);
+                        _valuesToSave[_order.group] = (_valuesToSave[_order.group].centre, firstExtreme, 0);
                         // The checkbox is looked up from the current _order, so it must be checked
                         // before the step is advanced.
                         SetCheckbox();
@@ -180,19 +180,19 @@ public partial class LeverCalibrationUserControl : UserControl
             }
             case 3:
             {
-                if (int.TryParse(await ReadCurrentValue(), out var upper) &&
+                if (int.TryParse(await ReadCurrentValue(), out var secondExtreme) &&
                     int.TryParse(_leverDirection![_order.group - 1], out var direction))
                 {
                     // This is the mirror of step 2. Direction 0 expects 148..224, any other value
                     // expects 16..108, so the two extremes always lie on opposite sides of the
                     // centre band.
-                    var minimumUpper = direction == 0 ? CenterUpperLimit : LowerLimit;
-                    var maximumUpper = direction == 0 ? UpperLimit : CenterLowerLimit;
+                    var minimumSecondExtreme = direction == 0 ? CenterUpperLimit : LowerLimit;
+                    var maximumSecondExtreme = direction == 0 ? UpperLimit : CenterLowerLimit;
 
-                    if (upper >= minimumUpper && upper <= maximumUpper)
+                    if (secondExtreme >= minimumSecondExtreme && secondExtreme <= maximumSecondExtreme)
                     {
-                        _valuesToSave[_order.group] = (_valuesToSave[_order.group].lower,
-                                                       _valuesToSave[_order.group].middle, upper);
+                        _valuesToSave[_order.group] = (_valuesToSave[_order.group].centre,
+                                                       _valuesToSave[_order.group].firstExtreme, secondExtreme);
 
                         SetCheckbox();
 
@@ -254,17 +254,17 @@ public partial class LeverCalibrationUserControl : UserControl
         var negativeRange = response.GetResponse(LeverNegativeRange).Split(",");
         var offset = response.GetResponse(LeverOffset).Split(",");
 
-        foreach (var (index, (lower, middle, upper)) in _valuesToSave)
+        foreach (var (index, (centre, firstExtreme, secondExtreme)) in _valuesToSave)
         {
             // The step-2 reading minus centre is stored as the positive range, and the step-3
             // reading minus centre as the negative range. Either can be negative depending on the
             // lever's direction.
-            var newPositive = middle - lower;
-            var newNegative = upper - lower;
+            var newPositive = firstExtreme - centre;
+            var newNegative = secondExtreme - centre;
 
             positiveRange[index - 1] = newPositive.ToString();
             negativeRange[index - 1] = newNegative.ToString();
-            offset[index - 1] = lower.ToString();
+            offset[index - 1] = centre.ToString();
         }
 
         Dictionary<string, string> valuesToSave = new();
@@ -284,7 +284,7 @@ public partial class LeverCalibrationUserControl : UserControl
         _order.group = _groupBoxesDict.Keys.Min();
         _order.step = 1;
 
-        _valuesToSave = new Dictionary<int, (int lower, int middle, int upper)>();
+        _valuesToSave = new Dictionary<int, (int centre, int firstExtreme, int secondExtreme)>();
 
         if (MessageBox.Show(
                 "Calibration has been successfully completed." +
