@@ -191,8 +191,8 @@ public class LeverOverViewUserControl : UserControl, IBatchModeAware
                     // Limits are read at the channel index i, as the positions above are; the
                     // controls are picked by the visible lever count.
                     if (i < ascLevelPositive.Length && i < ascLevelNegative.Length &&
-                        int.TryParse(ascLevelPositive[i], out var red) &&
-                        int.TryParse(ascLevelNegative[i], out var green))
+                        int.TryParse(ascLevelPositive[i], out var positiveLimit) &&
+                        int.TryParse(ascLevelNegative[i], out var negativeLimit))
                     {
                         var positivePb = Controls.Find($"lever{leverIndex + 1}PosPictureBox", true).FirstOrDefault() as PictureBox;
                         var negativePb = Controls.Find($"lever{leverIndex + 1}NegPictureBox", true).FirstOrDefault() as PictureBox;
@@ -210,14 +210,14 @@ public class LeverOverViewUserControl : UserControl, IBatchModeAware
                             // Red covers the part of the upper half the lever may not reach. With
                             // a 380 px track bar, height is 190; a positive limit of 70 gives 190
                             // * 0.3 = 57 px of red from the top.
-                            float positivePercentage = 1 - red / 100f;
+                            float positivePercentage = 1 - positiveLimit / 100f;
                             var positiveHeight = (int)(height * positivePercentage);
                             positivePb.Height = positiveHeight;
                             positivePb.Top = top;
 
                             // The negative limit may arrive signed, so only its magnitude counts.
                             // A limit of -70 also gives 57 px.
-                            float negativePercentage = 1 - Math.Abs(green) / 100f;
+                            float negativePercentage = 1 - Math.Abs(negativeLimit) / 100f;
                             var negativeHeight = (int)(height * negativePercentage);
                             negativePb.Height = negativeHeight;
                             // This anchors the red bar to the bottom end. With a top of 30, the
