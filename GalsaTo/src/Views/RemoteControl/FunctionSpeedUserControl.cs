@@ -12,7 +12,7 @@ public partial class FunctionSpeedUserControl : UserControl
     private readonly ConnectionV2 _connectionV2;
 
     private static readonly decimal FunctionSpeedDefault = 100;
-    private static readonly decimal FunctionSpeedBasket = 30;
+    private static readonly decimal FunctionSpeedBasketDefault = 30;
     private static readonly decimal FunctionSpeedSelection50Default = 53;
     private static readonly decimal FunctionSpeedSelection20Default = 33;
     private static readonly decimal FunctionSpeedSelectionBasketDefault = 20;
@@ -202,7 +202,7 @@ public partial class FunctionSpeedUserControl : UserControl
             }
 
             // 100 is the NumericUpDown default Maximum, which the normal-speed fields keep.
-            numericUpDown.Value = 100;
+            numericUpDown.Value = FunctionSpeedDefault;
         }
 
         // Unit labels share these group boxes, which is why non-NumericUpDown controls are
@@ -215,13 +215,13 @@ public partial class FunctionSpeedUserControl : UserControl
             }
 
             // 30 is within the basket fields' Maximum of 40.
-            numericUpDown.Value = 30;
+            numericUpDown.Value = FunctionSpeedBasketDefault;
         }
 
         // The values 33, 53 and 20 fit Maximum 49, range 50-99 and Maximum 39 respectively.
-        speed30NumericUpDown.Value = 33;
-        speed50NumericUpDown.Value = 53;
-        speedSlowBasketNumericUpDown.Value = 20;
+        speed30NumericUpDown.Value = FunctionSpeedSelection20Default;
+        speed50NumericUpDown.Value = FunctionSpeedSelection50Default;
+        speedSlowBasketNumericUpDown.Value = FunctionSpeedSelectionBasketDefault;
     }
 
     private void SaveButton_Click(object sender, EventArgs e)

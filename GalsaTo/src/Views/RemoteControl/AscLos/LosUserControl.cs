@@ -196,11 +196,11 @@ public class LosUserControl : UserControl
     {
         // This changes only the controls. Nothing reaches the controller until Save. The values
         // match the defaults in the help text.
-        ascInnerBoomLimitNumericUpDown.Value = 80;
-        ascOuterBoomLimitNumericUpDown.Value = 80;
-        ascJibLimitNumericUpDown.Value = 80;
+        ascInnerBoomLimitNumericUpDown.Value = AscInnerBoomLimitDefault;
+        ascOuterBoomLimitNumericUpDown.Value = AscOuterBoomLimitDefault;
+        ascJibLimitNumericUpDown.Value = AscJibLimitDefault;
         // If the combo box is empty, no item matches and the selection stays unchanged.
-        SetComboBoxValue("1");
+        SetComboBoxValue(AscReleaseModeDefault.ToString());
     }
 
     // =========================
