@@ -361,22 +361,19 @@ namespace GalsaTo.Views.RelayBox
         private void InitializeRelaySettings(int statusValue, int functionNumber, bool blinkActive)
         {
             var relayStatusesAndBlinking = new Dictionary<int, (bool, bool)>();
-            foreach (var (key, value) in _relayCodes)
+            foreach (var (relayNumber, code) in _relayCodes)
             {
-                var i = key;
-                var code = value;
-
                 // Greedy decoding only works if weights come highest first, which is the insertion
                 // order from InitRelayCodes. Example: mask 10 sets relay 4 (8), then relay 2 (2).
                 if (statusValue - code < 0)
                 {
                     // Blink belongs to the whole function, so every relay of the function gets the
                     // same flag.
-                    relayStatusesAndBlinking.Add(i, (false, blinkActive));
+                    relayStatusesAndBlinking.Add(relayNumber, (false, blinkActive));
                 }
                 else
                 {
-                    relayStatusesAndBlinking.Add(i, (true, blinkActive));
+                    relayStatusesAndBlinking.Add(relayNumber, (true, blinkActive));
                     statusValue -= code;
                 }
             }
@@ -398,12 +395,9 @@ namespace GalsaTo.Views.RelayBox
                     group => group.ToDictionary(item => item.OuterKey, item => item.Value)
                 );
 
-            foreach (var (key, value) in summedDict)
+            foreach (var (relayNumber, settings) in summedDict)
             {
-                var i = key;
-                var settings = value;
-
-                var name = "relay" + i + "InUseCheckBox";
+                var name = "relay" + relayNumber + "InUseCheckBox";
                 // Same name lookup as the Active checkboxes, for relayNInUseCheckBox.
                 if (Controls.Find(name, true).FirstOrDefault() is CheckBox checkBox)
                 {
@@ -515,20 +509,17 @@ namespace GalsaTo.Views.RelayBox
         {
             foreach (var (functionNumber, functionSettings) in newSettings)
             {
-                var i = functionNumber;
                 foreach (var (relayNumber, relaySetting) in functionSettings)
                 {
-                    var j = relayNumber;
-
                     // Throws if the function or relay was never loaded from the controller.
-                    if (_relaySettings[i][j].Item1 != relaySetting.Item1)
+                    if (_relaySettings[functionNumber][relayNumber].Item1 != relaySetting.Item1)
                     {
-                        _relaySettings[i][j] = relaySetting;
+                        _relaySettings[functionNumber][relayNumber] = relaySetting;
                     }
 
                     // Each relay's blink flag is applied to every relay of the function, so the
                     // last relay visited decides the function's blink.
-                    SetNewRelayBlinkSettings(i, relaySetting.Item2);
+                    SetNewRelayBlinkSettings(functionNumber, relaySetting.Item2);
                 }
             }
         }
@@ -537,10 +528,7 @@ namespace GalsaTo.Views.RelayBox
         {
             foreach (var (relayNumber, relaySetting) in _relaySettings[functionNumber].ToList())
             {
-                var i = relayNumber;
-                var j = relaySetting;
-
-                _relaySettings[functionNumber][i] = (j.Item1, blinkActive);
+                _relaySettings[functionNumber][relayNumber] = (relaySetting.Item1, blinkActive);
             }
         }
 
