@@ -89,7 +89,7 @@ public partial class VehicleInformationUserControl : UserControl
         {
             // Text that won't parse falls back to index 0, "Front". An index outside 0–7 throws,
             // and the catch in the setup method returns to the crane overview.
-            mountingTextBox.Text = MountingTextSelection(int.TryParse(mountingValue, out int intTuple) ? intTuple : 0);
+            mountingTextBox.Text = MountingTextSelection(int.TryParse(mountingValue, out int mountingIndex) ? mountingIndex : 0);
         }
 
         string axleMassValue = ResponseValueHelper.GetResponse(parameters, AxleMass).Trim();
@@ -113,7 +113,7 @@ public partial class VehicleInformationUserControl : UserControl
         string trailerConnectionValue = ResponseValueHelper.GetResponse(parameters, TrailerConnectionChannel);
         if (trailerConnectionValue != "N/A")
         {
-            trailerChannelTextBox.Text = TrailerConnectionChannelSelection(int.TryParse(trailerConnectionValue, out int intTuple) ? intTuple : 0);
+            trailerChannelTextBox.Text = TrailerConnectionChannelSelection(int.TryParse(trailerConnectionValue, out int channel) ? channel : 0);
 
             // Only numbers outside 500–599 give "N/A". Any channel in that range, listed or not,
             // shows the trailer boxes.

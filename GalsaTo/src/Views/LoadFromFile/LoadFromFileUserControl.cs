@@ -163,9 +163,8 @@ namespace GalsaTo.Views.LoadFromFile
             // Resetting every button leaves exactly one highlighted per panel.
             foreach (var btn in controls.OfType<Button>())
             {
-                var textBox = (Control)btn;
-                textBox.ForeColor = Color.Black;
-                textBox.BackColor = Color.Transparent;
+                btn.ForeColor = Color.Black;
+                btn.BackColor = Color.Transparent;
             }
 
             button.ForeColor = Color.Black;

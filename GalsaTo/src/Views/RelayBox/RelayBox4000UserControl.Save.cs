@@ -58,7 +58,7 @@ namespace GalsaTo.Views.RelayBox
 
                 for (var i = 0; i < subGroups.Count; i++)
                     await _connectionV2.ReadGeneralDataAsync(
-                        $"AW{_relayBoxIndex},{6},{i}={string.Join(",", subGroups[i])}");
+                        $"AW{_relayBoxIndex},6,{i}={string.Join(",", subGroups[i])}");
 
                 MessageBox.Show("Changes have been saved successfully.", "Saved", MessageBoxButtons.OK,
                     MessageBoxIcon.Information);

@@ -171,7 +171,7 @@ namespace GalsaTo.Views.RemoteControl
         }
         #endregion
 
-        #region Top Legs Checkboxes
+        #region Stop Legs Checkboxes
         /// <summary>
         /// Read top legs data from controller and set checkboxes
         /// </summary>
@@ -180,14 +180,14 @@ namespace GalsaTo.Views.RemoteControl
             string stopLegPositiveData = ResponseValueHelper.GetResponse(response, Parameters.StopLegsPositive);
             string stopLegNegativeData = ResponseValueHelper.GetResponse(response, Parameters.StopLegsNegative);
 
-            SetTopLegsCheckboxes(stopLegPositiveData, true);
-            SetTopLegsCheckboxes(stopLegNegativeData, false);
+            SetStopLegsCheckboxes(stopLegPositiveData, true);
+            SetStopLegsCheckboxes(stopLegNegativeData, false);
         }
 
         /// <summary>
         /// Initialize checkboxes: Set checkbox checked, if checkboxValue is given.
         /// </summary>
-        private void SetTopLegsCheckboxes(string value, bool positive)
+        private void SetStopLegsCheckboxes(string value, bool positive)
         {
             var prefix = positive ? "posLev" : "negLev";
 

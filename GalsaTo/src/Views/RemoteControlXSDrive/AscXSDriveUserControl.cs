@@ -24,10 +24,10 @@ public partial class AscXsDriveUserControl : UserControl
     {
         // The task is not awaited. The method catches its own exceptions, so load failures surface
         // through the error handler rather than being lost.
-        SetupAsxDriveUserControlAsync();
+        SetupAscXsDriveUserControlAsync();
     }
 
-    private async Task SetupAsxDriveUserControlAsync()
+    private async Task SetupAscXsDriveUserControlAsync()
     {
         try
         {
@@ -162,8 +162,7 @@ public partial class AscXsDriveUserControl : UserControl
         ascOuterBoomLimitNumericUpDown.Value = AscOuterBoomLimitDefault;
         // The decimal 1 becomes "1", which matches the "Deactivated when levers released" item. If
         // the combo is empty, nothing is selected.
-        const decimal ascReleaseModeDefault = AscReleaseModeDefault;
-        SetComboBoxValue(ascReleaseModeDefault.ToString());
+        SetComboBoxValue(AscReleaseModeDefault.ToString());
     }
 
     private async Task<Dictionary<string, string>> ReadParameters()
