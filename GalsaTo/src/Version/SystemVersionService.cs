@@ -179,12 +179,12 @@ namespace GalsaTo.Version
                 CanComponent["TWI"] = true;
 
             // Waits 1000 ms. A reply containing "ERR" or "?" counts as no User Interface module.
-            string answer = await connection.ReadGeneralDataWithTimeoutAsync("YU?", 1000);
-            if (!answer.Contains("ERR") && !answer.Contains('?'))
+            string userInterfaceReply = await connection.ReadGeneralDataWithTimeoutAsync("YU?", 1000);
+            if (!userInterfaceReply.Contains("ERR") && !userInterfaceReply.Contains('?'))
                 CanComponent["User Interface"] = true;
 
-            string answer2 = await connection.ReadGeneralDataAsync("AR0,0,0");
-            if (!answer2.Contains("ERR") && !answer2.Contains('?'))
+            string relayBoxReply = await connection.ReadGeneralDataAsync("AR0,0,0");
+            if (!relayBoxReply.Contains("ERR") && !relayBoxReply.Contains('?'))
                 CanComponent["RelayBox XSDrive"] = true;
         }
 

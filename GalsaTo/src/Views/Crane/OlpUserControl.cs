@@ -204,9 +204,9 @@ namespace GalsaTo.Views.Crane
             // OlpLimitDefault.
             olpLimitNumericUpDown.Value = OlpLimitDefault;
 
-            var parameters2 = new Dictionary<string, string>();
-            ParameterHelper.AddParameter(parameters2, Parameters.OlpLimit, OlpLimitDefault.ToString());
-            await _connectionV2.WriteBatchAsync(parameters2);
+            var defaultLimit = new Dictionary<string, string>();
+            ParameterHelper.AddParameter(defaultLimit, Parameters.OlpLimit, OlpLimitDefault.ToString());
+            await _connectionV2.WriteBatchAsync(defaultLimit);
 
             ChangeControlsEnabledStatus(true);
             StartVariablesUpdate();
@@ -293,12 +293,12 @@ namespace GalsaTo.Views.Crane
         /// </summary>
         private void ChangeControlsEnabledStatus(bool status)
         {
-            foreach (var control in olpParametersGroupBox.Controls)
+            foreach (Control control in olpParametersGroupBox.Controls)
             {
                 bool isTargetControl = control is Button || control is NumericUpDown;
 
                 if (isTargetControl)
-                    ((Control)control).Enabled = status;
+                    control.Enabled = status;
             }
 
             backButton.Enabled = status;
