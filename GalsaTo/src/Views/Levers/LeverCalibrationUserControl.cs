@@ -36,7 +36,7 @@ public partial class LeverCalibrationUserControl : UserControl
     /// filled in step by step.
     /// </summary>
     private Dictionary<int, (int centre, int firstExtreme, int secondExtreme)> _valuesToSave = new();
-    private string[]? _levelChannels;
+    private string[]? _leverChannels;
     private string[]? _leverDirection;
 
     private bool _initialStart = true;
@@ -336,12 +336,12 @@ public partial class LeverCalibrationUserControl : UserControl
     }
 
     /// <summary>
-    /// Both lists are indexed by group - 1. _levelChannels holds the analog channel for each lever
+    /// Both lists are indexed by group - 1. _leverChannels holds the analog channel for each lever
     /// slot, and "-1" marks an unused slot.
     /// </summary>
     private void ReadInitialParameters(Dictionary<string, string?> parameters)
     {
-        _levelChannels = parameters.GetResponse(LeverChannel).Split(",");
+        _leverChannels = parameters.GetResponse(LeverChannel).Split(",");
         _leverDirection = parameters.GetResponse(LeverDirection).Split(",");
 
         SetActiveGroupBoxes();
@@ -398,12 +398,12 @@ public partial class LeverCalibrationUserControl : UserControl
         // entries are ignored, and missing ones leave those levers hidden.
         for (var i = 0; i < groupBoxNames.Count; i++)
         {
-            if (i >= _levelChannels!.Length)
+            if (i >= _leverChannels!.Length)
                 break;
 
             // Only levers with a channel other than "-1" get a group box. This is what limits
             // calibration to active levers.
-            if (!_levelChannels[i].Trim().Equals("-1"))
+            if (!_leverChannels[i].Trim().Equals("-1"))
             {
                 var number = i + 1;
                 _groupBoxesDict[number] = groupBoxNames[number];
@@ -576,7 +576,7 @@ public partial class LeverCalibrationUserControl : UserControl
         var anins = await _connectionV2.ReadBatchOnceAsync(new[] { Anin });
         var i = anins.GetResponse(Anin).Split(",");
 
-        return int.TryParse(_levelChannels![_order.group - 1], out var channel) ? i[channel] : null;
+        return int.TryParse(_leverChannels![_order.group - 1], out var channel) ? i[channel] : null;
     }
 
     /// <summary>

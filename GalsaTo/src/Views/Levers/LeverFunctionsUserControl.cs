@@ -90,7 +90,7 @@ public partial class LeverFunctionsUserControl : UserControl
 
             // Read reverse direction
             var reverseDirectionResult = await ReadReverseDirection();
-            ReadReverseDirection(reverseDirectionResult);
+            ApplyReverseDirection(reverseDirectionResult);
 
             // Polling starts only after both parameter reads have completed.
             StartVariablesUpdate();
@@ -392,15 +392,15 @@ public partial class LeverFunctionsUserControl : UserControl
 
             foreach (ComboBoxItem item in cb.Items)
             {
-                var comboBoxMap = MapComboBoxToIndex(comboBox.Name);
+                var comboBoxIndex = MapComboBoxToIndex(comboBox.Name);
 
                 // Combo boxes beyond the number of values in the device reply are hidden. So the
                 // visible count follows the reply length, not the version check.
-                if (comboBoxMap >= parameters.Count)
+                if (comboBoxIndex >= parameters.Count)
                 {
                     cb.Visible = false;
                 }
-                else if (!comboBoxMap.HasValue || item.Value == parameters[comboBoxMap.Value].Trim())
+                else if (!comboBoxIndex.HasValue || item.Value == parameters[comboBoxIndex.Value].Trim())
                 {
                     cb.SelectedItem = item;
                 }
@@ -461,7 +461,7 @@ public partial class LeverFunctionsUserControl : UserControl
 
             // The search is by name inside the analog group; indices 0 to 7 map to channel 1 to 8
             // boxes.
-            var analogTextBox = (TextBox) analogValueGroupBox.Controls.Find(MapIndexToComboBox(i), true).First();
+            var analogTextBox = (TextBox) analogValueGroupBox.Controls.Find(MapIndexToAnalogTextBox(i), true).First();
 
             // A change of more than 5 counts between two consecutive samples marks the channel as
             // moving. For example, 512 to 518 turns it green, but 512 to 517 does not.
@@ -501,7 +501,7 @@ public partial class LeverFunctionsUserControl : UserControl
         };
     }
 
-    private static string? MapIndexToComboBox(int index)
+    private static string? MapIndexToAnalogTextBox(int index)
     {
         return index switch
         {
@@ -517,7 +517,7 @@ public partial class LeverFunctionsUserControl : UserControl
         };
     }
 
-    private void ReadReverseDirection(Dictionary<string, string> result)
+    private void ApplyReverseDirection(Dictionary<string, string> result)
     {
         var parameters = ResponseValueHelper.GetResponse(result, Parameters.LeverDirection)
             .Split(",").Select(p => p.Trim()).ToArray();

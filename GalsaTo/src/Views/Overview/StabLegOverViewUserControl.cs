@@ -212,10 +212,10 @@ namespace GalsaTo.Views.Overview
                 // indices and the rear row gets aux indices. Piston order is left pressure, left
                 // load, right pressure, right load.
                 var craneMidIdx = new[] { 7, 8, 10, 11 };
-                var middlePistIdx = new[] { 2, 3 };
+                var middleRodIdx = new[] { 2, 3 };
                 var middleWidthIdx = new[] { 2, 3 };
                 var auxRearIdx = new[] { 1, 2, 4, 5 };
-                var auxRearPistIdx = new[] { 0, 1 };
+                var auxRearRodIdx = new[] { 0, 1 };
                 var auxRearWidthIdx = new[] { 0, 1 };
 
                 // The index arrays are rebuilt on every call, so swapping them here is repeated
@@ -225,7 +225,7 @@ namespace GalsaTo.Views.Overview
                 if (_isFrontMounted)
                 {
                     (craneMidIdx, auxRearIdx) = (auxRearIdx, craneMidIdx);
-                    (middlePistIdx, auxRearPistIdx) = (auxRearPistIdx, middlePistIdx);
+                    (middleRodIdx, auxRearRodIdx) = (auxRearRodIdx, middleRodIdx);
                     (middleWidthIdx, auxRearWidthIdx) = (auxRearWidthIdx, middleWidthIdx);
                 }
                 else if (!_positionSet)
@@ -251,7 +251,7 @@ namespace GalsaTo.Views.Overview
                 //left leg  2
                 //right leg 3
                 FillStabRodGroup(middleLeftRodPressureTextBox, middleRightRodPressureTextBox, rodPressures,
-                    middlePistIdx[0], middlePistIdx[1]);
+                    middleRodIdx[0], middleRodIdx[1]);
                 //SupportLeg Width
                 //left leg  2
                 //right leg 3
@@ -272,7 +272,7 @@ namespace GalsaTo.Views.Overview
                 //left leg  0
                 //right leg 1
                 FillStabRodGroup(rearLeftRodPressureTextBox, rearRightRodPressureTextBox, rodPressures,
-                    auxRearPistIdx[0], auxRearPistIdx[1]);
+                    auxRearRodIdx[0], auxRearRodIdx[1]);
 
                 //SupportLeg Width
                 //left leg  0
