@@ -39,13 +39,13 @@ namespace GalsaTo.Views.RemoteControlXSDrive
 
                 TextBoxToArrowHelper.ApplyTextBoxCursorChange(this, "N/A");
 
-                string myAddress = await _connectionV2.ReadGeneralDataAsync("BR0,11,0");
-                int[] parsedValuesMyAddress = ReadValues(myAddress, 4, 2);
+                string addressReply = await _connectionV2.ReadGeneralDataAsync("BR0,11,0");
+                int[] addressBytes = ReadValues(addressReply, 4, 2);
 
                 // The drive stores the address in two bytes, low byte first. The values 57 and 48
                 // give 57 + 48 * 256 = 12345, shown as "12345". Smaller values are zero-padded to
                 // five digits.
-                currentAddressTextBox.Text = (parsedValuesMyAddress[0] + (parsedValuesMyAddress[1] * 256)).ToString().PadLeft(5, '0');
+                currentAddressTextBox.Text = (addressBytes[0] + (addressBytes[1] * 256)).ToString().PadLeft(5, '0');
                 bodyPanel.Visible = true;
 
             }

@@ -36,8 +36,8 @@ public class LosUserControl : UserControl
 
             TextBoxToArrowHelper.ApplyTextBoxCursorChange(this, "N/A");
 
-            var myParameters = await ReadParameters();
-            InitializeParameters(myParameters);
+            var parameters = await ReadParameters();
+            InitializeParameters(parameters);
             
             // Polling starts only after the one-off parameter read has completed.
             StartVariablesUpdate();
@@ -148,8 +148,8 @@ public class LosUserControl : UserControl
 
             // If the controller reported "N/A" for the release mode, the combo box has no items,
             // nothing is selected and the mode is left out of the write.
-            if (ascReleaseModeComboBox.SelectedItem is ComboBoxItem cb && cb.Value != null)
-                parametersToSave.AddParameter(Config.Parameters.AscReleaseMode, cb.Value);
+            if (ascReleaseModeComboBox.SelectedItem is ComboBoxItem selectedItem && selectedItem.Value != null)
+                parametersToSave.AddParameter(Config.Parameters.AscReleaseMode, selectedItem.Value);
 
             await _connectionV2.WriteBatchAsync(parametersToSave);
 

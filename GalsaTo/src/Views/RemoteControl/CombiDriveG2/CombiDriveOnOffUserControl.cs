@@ -207,7 +207,7 @@ public partial class CombiDriveOnOffUserControl : UserControl
                 return;
             }
 
-            string[] stepOne =
+            string[] unlockCommands =
             [
                 "JMS1795",
                 "JCS1795",
@@ -217,7 +217,7 @@ public partial class CombiDriveOnOffUserControl : UserControl
             ];
 
             // Set all other variables back to the same number as before
-            var stepTwo = new[]
+            var countCommands = new[]
             {
                 "JMS1795",
                 "JCS1795",
@@ -261,7 +261,7 @@ public partial class CombiDriveOnOffUserControl : UserControl
                 }
             }
 
-            var stepThree = new List<string>();
+            var labelCommands = new List<string>();
 
             var counter = 0;
             for (var selectedOnOffMenu = 1;
@@ -286,13 +286,13 @@ public partial class CombiDriveOnOffUserControl : UserControl
                             }
                         }
 
-                        stepThree.Add(command);
+                        labelCommands.Add(command);
                     }
                 }
             }
 
             // Lock menu functions and exit Edit Start
-            string[] stepFour =
+            string[] lockCommands =
             [
                 "JCS-1",
                 "JMS1795",
@@ -305,10 +305,10 @@ public partial class CombiDriveOnOffUserControl : UserControl
 
             // The batches must go in this order: unlock and edit start, counts, label texts, then
             // lock.
-            _connectionV2.WriteGeneralDataWithoutAnswerBatch(stepOne);
-            _connectionV2.WriteGeneralDataWithoutAnswerBatch(stepTwo);
-            _connectionV2.WriteGeneralDataWithoutAnswerBatch(stepThree.ToArray());
-            _connectionV2.WriteGeneralDataWithoutAnswerBatch(stepFour);
+            _connectionV2.WriteGeneralDataWithoutAnswerBatch(unlockCommands);
+            _connectionV2.WriteGeneralDataWithoutAnswerBatch(countCommands);
+            _connectionV2.WriteGeneralDataWithoutAnswerBatch(labelCommands.ToArray());
+            _connectionV2.WriteGeneralDataWithoutAnswerBatch(lockCommands);
 
             _dataSaved = true;
 
