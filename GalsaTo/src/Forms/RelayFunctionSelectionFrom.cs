@@ -19,7 +19,7 @@ namespace GalsaTo.Forms
         private readonly Dictionary<int, Dictionary<int, (bool, bool)>> _newSettings = new();
         private readonly Dictionary<int, (string checkboxName, string blinkCheckboxName)> _checkboxNames;
         private readonly int _relayNumber;
-        private readonly List<CheckBox> _usedCheckBoxes = new();
+        private readonly List<CheckBox> _relayCheckBoxes = new();
 
         public RelayFunctionSelectionFrom(Dictionary<int, Dictionary<int, (bool, bool)>> relaySettings,
             int relayNumber, Dictionary<int, (string, string)> checkboxNames)
@@ -40,23 +40,23 @@ namespace GalsaTo.Forms
             SetRelayFunctionSelectionLabelText();
             // The list must be filled before greying out checkboxes, because
             // DisableUnusedCheckBoxes reads only from it.
-            GetAllCheckboxes(this);
+            CollectRelayCheckBoxes(this);
             DisableUnusedCheckBoxes();
         }
 
-        #region Button click events
-        private void Button_Click(string buttonName)
+        #region Checkbox click events
+        private void FunctionCheckBox_Click(string checkBoxName)
         {
-            HandleButtonClick(buttonName);
+            HandleFunctionCheckBoxClick(checkBoxName);
             saveButton.Enabled = true;
         }
         
-        private void HandleButtonClick(string buttonName)
+        private void HandleFunctionCheckBoxClick(string checkBoxName)
         {
-            var checkBox = Controls.Find(buttonName, true).First() as CheckBox;
+            var checkBox = Controls.Find(checkBoxName, true).First() as CheckBox;
             // Each blink checkbox must be named after its function checkbox plus "Blink". First()
             // throws if either name is missing.
-            var blinkCheckBox = Controls.Find(buttonName + "Blink", true).First() as CheckBox; // This is the associated blink checkbox for the selected checkbox
+            var blinkCheckBox = Controls.Find(checkBoxName + "Blink", true).First() as CheckBox; // This is the associated blink checkbox for the selected checkbox
 
             #region ToggleCheckboxStatuses
             bool func = checkBox.Checked;
@@ -74,7 +74,7 @@ namespace GalsaTo.Forms
             #endregion
 
             // If no entry has this checkbox name, the function key falls back to 0.
-            var relayFunction = _checkboxNames.FirstOrDefault(x => x.Value.checkboxName == buttonName).Key;
+            var relayFunction = _checkboxNames.FirstOrDefault(x => x.Value.checkboxName == checkBoxName).Key;
             var newRelaySetting = (func, blink);
  
             // The entry for this function is replaced with one holding only this relay, so the
@@ -83,24 +83,24 @@ namespace GalsaTo.Forms
             else _newSettings.Add(relayFunction, new() { { _relayNumber, newRelaySetting } });
         }
 
-        private void BlinkButton_Click(string buttonName)
+        private void BlinkCheckBox_Click(string checkBoxName)
         {
-            HandleBlinkButtonClick(buttonName);
+            HandleBlinkCheckBoxClick(checkBoxName);
             saveButton.Enabled = true;
         }
 
-        private void HandleBlinkButtonClick(string blinkButtonName)
+        private void HandleBlinkCheckBoxClick(string blinkCheckBoxName)
         {
-            var realayFunction = _checkboxNames.FirstOrDefault(x => x.Value.blinkCheckboxName == blinkButtonName).Key;
+            var relayFunction = _checkboxNames.FirstOrDefault(x => x.Value.blinkCheckboxName == blinkCheckBoxName).Key;
 
             // A blink click leaves the function state unchanged, so it is read from this session's
             // changes first, then from the settings passed in.
-            var func = GetRelaySettings(realayFunction).Item1;
-            var blink = (Controls.Find(blinkButtonName, true).First() as CheckBox).Checked;
+            var func = GetRelaySettings(relayFunction).Item1;
+            var blink = (Controls.Find(blinkCheckBoxName, true).First() as CheckBox).Checked;
             var newRelaySetting = (func, blink);
 
-            if (_newSettings.ContainsKey(realayFunction)) _newSettings[realayFunction] = new() { { _relayNumber, newRelaySetting } };
-            else _newSettings.Add(realayFunction, new() { { _relayNumber, newRelaySetting } });
+            if (_newSettings.ContainsKey(relayFunction)) _newSettings[relayFunction] = new() { { _relayNumber, newRelaySetting } };
+            else _newSettings.Add(relayFunction, new() { { _relayNumber, newRelaySetting } });
         }
         #endregion       
 
@@ -187,9 +187,9 @@ namespace GalsaTo.Forms
                 if (control is CheckBox checkBox)
                 {
                     if (checkBox.Tag == "blinkButton")
-                        checkBox.Click += (e, i) => { BlinkButton_Click(checkBox.Name); };
+                        checkBox.Click += (_, _) => { BlinkCheckBox_Click(checkBox.Name); };
                     else
-                        checkBox.Click += (e, i) => { Button_Click(checkBox.Name); };
+                        checkBox.Click += (_, _) => { FunctionCheckBox_Click(checkBox.Name); };
                 }
 
                 if (control.HasChildren) InitializeOnClickListeners(control); // Recursively find button's in child controls
@@ -202,7 +202,7 @@ namespace GalsaTo.Forms
             // contains "Relay" is greyed out and disabled.
             HashSet<string> usedCheckboxes = [.. _checkboxNames.SelectMany(kvp => new[] { kvp.Value.checkboxName, kvp.Value.blinkCheckboxName })];
 
-            foreach (var checkBox in _usedCheckBoxes.Where(checkBox => !usedCheckboxes.Contains(checkBox.Name)))
+            foreach (var checkBox in _relayCheckBoxes.Where(checkBox => !usedCheckboxes.Contains(checkBox.Name)))
             {
                 checkBox.Enabled = false;
                 checkBox.BackColor = Color.LightGray;
@@ -210,17 +210,17 @@ namespace GalsaTo.Forms
             }
         }
 
-        private void GetAllCheckboxes(Control parent)
+        private void CollectRelayCheckBoxes(Control parent)
         {
             foreach (Control control in parent.Controls)
             {
                 if (control is CheckBox checkBox && checkBox.Name.Contains("Relay"))
                 {
-                    _usedCheckBoxes.Add(checkBox);
+                    _relayCheckBoxes.Add(checkBox);
                 }
 
                 if (control.HasChildren) 
-                    GetAllCheckboxes(control);
+                    CollectRelayCheckBoxes(control);
             }
         }
     }

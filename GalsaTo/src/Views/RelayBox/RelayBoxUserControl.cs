@@ -27,7 +27,7 @@ namespace GalsaTo.Views.RelayBox
         private readonly Dictionary<int, int> _relayCodes;
 
         private readonly Dictionary<int, String> _paramsMap = new();
-        private Dictionary<int, (string, string)> _buttonNames;
+        private Dictionary<int, (string, string)> _checkboxNames;
         /// <summary>
         /// Function number → relay number → (assigned, blink).
         /// </summary>
@@ -161,7 +161,7 @@ namespace GalsaTo.Views.RelayBox
 
             var paramsFromFile = ConfigManager.GetParameters(_connectionV2.CurrentVersion);
 
-            _buttonNames = parametersList
+            _checkboxNames = parametersList
                 .Select(tup => new
                     { Name = tup.Item1, Value = tup.Item2 })
                 .Where(x => paramsFromFile.ContainsValue(x.Value))
@@ -302,7 +302,7 @@ namespace GalsaTo.Views.RelayBox
             DisableAllButtonsAndCheckboxes(this);
 
             _relayFunctionSelectionFrom =
-                new RelayFunctionSelectionFrom(_relaySettings, relayActualNumber, _buttonNames);
+                new RelayFunctionSelectionFrom(_relaySettings, relayActualNumber, _checkboxNames);
             _relayFunctionSelectionFrom.CloseFormEventArgs += RelayFunctionSelectionFrom_CloseFormEvent;
             _relayFunctionSelectionFrom.CloseFormEventEmptyArgs += RelayFunctionSelectionFrom_CloseFormEventEmpty;
             _relayFunctionSelectionFrom.Show();
