@@ -39,9 +39,7 @@ namespace Config
         {
             // This is true only if the section has a value or child keys. A missing file counts as
             // absent, because the file is added as optional.
-            var config = BuildConfiguration().GetSection(version);
-
-            return config.Exists();
+            return BuildConfiguration().GetSection(version).Exists();
         }
 
         /// <summary>
@@ -77,8 +75,7 @@ namespace Config
         public static Dictionary<string, Dictionary<string, string>> GetConfiguration(string version)
         {
             // Returns null when the version section does not exist.
-            Dictionary<string, Dictionary<string, string>> configFile = BuildConfiguration().GetSection(version).Get<Dictionary<string, Dictionary<string, string>>>();
-            return configFile;
+            return BuildConfiguration().GetSection(version).Get<Dictionary<string, Dictionary<string, string>>>();
         }
         /// <summary>
         /// Retrieves parameters list that corresponds to crane version.

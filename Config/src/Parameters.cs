@@ -270,10 +270,7 @@ namespace Config
         /// </summary>
         public static string GetConf(params string[] parameters)
         {
-            // The lambda parameter shadows the local variable name. This is legal because the
-            // local's scope does not include its own initializer lambda in this form.
-            var value = parameters.Select(param => Configuration[param.Trim()]).FirstOrDefault(value => !string.IsNullOrEmpty(value));
-            return value;
+            return parameters.Select(param => Configuration[param.Trim()]).FirstOrDefault(value => !string.IsNullOrEmpty(value));
         }
     }
 }

@@ -108,12 +108,10 @@ public partial class WinchUserControl : UserControl
 
     private async Task<Dictionary<string, string>> ReadParameters()
     {
-        var parameters = await _connectionV2.ReadBatchOnceAsync([
+        return await _connectionV2.ReadBatchOnceAsync([
             Config.Parameters.WinchChannel,
             Config.Parameters.WinchPosition
         ]);
-
-        return parameters;
     }
 
     /// <summary>

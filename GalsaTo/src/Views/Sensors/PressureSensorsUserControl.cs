@@ -177,8 +177,7 @@ namespace GalsaTo.Views.Sensors
             };
             // This is a single read. The values shown from it do not refresh while the screen is
             // open.
-            var response = await _connectionV2.ReadBatchOnceAsync(parameters);
-            return response;
+            return await _connectionV2.ReadBatchOnceAsync(parameters);
         }
 
         private void InitializeParameters(Dictionary<string, string> parameters)

@@ -322,8 +322,7 @@ public class CombiDriveG2UserControl : UserControl
     private async Task<Dictionary<string, string>> ReadParameters()
     {
         // Send all the different counter parameters in one batch to speed up loading time
-        var parameters = await _connectionV2.ReadBatchOnceAsync([Config.Parameters.CraneSymbols, Config.Parameters.ExtraSymbols]);
-        return parameters;
+        return await _connectionV2.ReadBatchOnceAsync([Config.Parameters.CraneSymbols, Config.Parameters.ExtraSymbols]);
     }
 
     private void InitializeParameters(Dictionary<string, string> parameters)
