@@ -148,7 +148,7 @@ namespace GalsaTo.Views.RemoteControlXSDrive
 
         private Dictionary<int, int> GetLeverValuesFromCheckBoxes()
         {
-            // Converts the checkbox states (CheckOn/CheckOff) to an integer bitmask, suitable to be sent to the XSDrive.
+            // Converts the checkbox states (checked or not) to an integer bitmask, suitable to be sent to the XSDrive.
             var leverValues = new Dictionary<int, int>();
 
             for (int lever = 1; lever <= 8; lever++)
