@@ -186,14 +186,21 @@ public sealed class ProgramSession : MarshalByRefObject
     public string AnswerMessageBox(DialogResult answer = DialogResult.OK, int seconds = 60)
     {
         WaitUntil(() => MessageBoxes().Any(), "a message box", seconds);
-        return OnUi(() =>
+        var (box, shown) = OnUi(() =>
         {
             var box = MessageBoxes().First();
             var shown = $"{box.Text}: {MessageText(box)}";
             box.DialogResult = answer;
-            return shown;
+            return (box, shown);
         });
+        // The box's modal loop still runs what was posted before it ends. A click run there while
+        // the box answered an error would be an error within the error's handling, on which
+        // Mono's Application.OnThreadException ends the whole process.
+        WaitUntil(() => !(bool)IsModal.GetValue(box), "the message box's loop to end", seconds);
+        return shown;
     }
+
+    private static readonly FieldInfo IsModal = typeof(Form).GetField("is_modal", BindingFlags.Instance | BindingFlags.NonPublic)!;
 
     private static Form[] MessageBoxes() =>
         Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm").ToArray();
