@@ -255,6 +255,14 @@ public class CraneTests
             Assert.Equal(1500, Value(session, "totalTimeLeftResetNumericUpDown"));
             // The service is noted at the present total time, 6000 minutes.
             Assert.Contains($" {DateTime.Today.ToShortDateString()} \t 100\n", session.Text("serviceHistoryRichTextBox"));
+
+            // A reset that fails is reported, and the button no longer says it is resetting.
+            ConnectionManager.GetConnection().CloseConnection();
+            session.Click("resetServiceButton");
+            Assert.Equal("Service Reset?: Do you want to reset service?", session.AnswerMessageBox(DialogResult.Yes));
+            Assert.Equal("Invalid operation: Unable to save 'Service Reset' data", session.AnswerMessageBox());
+            session.WaitUntil(() => session.Find<Button>("resetServiceButton").Enabled, "the failed reset");
+            Assert.Equal("Reset Service", session.Text("resetServiceButton"));
         });
 
     [Fact]

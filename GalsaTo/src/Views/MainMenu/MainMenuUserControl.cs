@@ -88,14 +88,14 @@ public partial class MainMenuUserControl : UserControl
 
         var timeStr = new System.Text.StringBuilder();
 
-        // One- or two-digit day and month are accepted, e.g. "5/3-24" matches "d/M-yy". With a
-        // null provider, "/" matches the current culture's date separator.
+        // One- or two-digit day and month are accepted, e.g. "5/3-24" matches "d/M-yy". The
+        // invariant culture keeps "/" a slash, whatever the current culture's date separator.
         string[] format = [
         "dd/MM-yy", "d/MM-yy",
         "dd/M-yy", "d/M-yy"];
 
         // Any text that fits none of the formats shows "N/A", the same text passed at startup.
-        if (!DateTime.TryParseExact(time.Trim(), format, null, System.Globalization.DateTimeStyles.None, out var date))
+        if (!DateTime.TryParseExact(time.Trim(), format, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var date))
             return "N/A";
 
         // The date is written in the current culture's short date form.

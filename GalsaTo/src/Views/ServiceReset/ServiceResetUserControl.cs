@@ -197,7 +197,6 @@ namespace GalsaTo.Views.ServiceReset
                 Dictionary<string, string> timers = await ReadTimers();
                 await ReadCurrentServiceData(timers);
 
-                resetServiceButton.Text = "Reset Service";
                 resetServiceButton.Enabled = true;
 
                 // Read Service History one more time, because things are fast.
@@ -211,6 +210,7 @@ namespace GalsaTo.Views.ServiceReset
             }
             finally
             {
+                resetServiceButton.Text = "Reset Service";
                 Application.UseWaitCursor = false;
                 DisableComponents.SetControlsEnabled(this, true);
             }
@@ -278,9 +278,9 @@ namespace GalsaTo.Views.ServiceReset
                     string[] splitData = entry.Split(" / ");
                     string[] acceptedDateFormats = ["dd/MM-yy", "d/MM-yy", "dd/M-yy", "d/M-yy"];
                     // Day and month may have one or two digits and the year has two. For example,
-                    // "3/7-24" parses to 3 July 2024. A null provider means the current culture,
-                    // and any entry in another shape throws FormatException.
-                    DateTime date = DateTime.ParseExact(splitData[1].Trim(), acceptedDateFormats, null, DateTimeStyles.None);
+                    // "3/7-24" parses to 3 July 2024. The invariant culture keeps "/" a slash, and
+                    // any entry in another shape throws FormatException.
+                    DateTime date = DateTime.ParseExact(splitData[1].Trim(), acceptedDateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None);
 
                     // The date is shown in the current culture's short date format, not in the
                     // device's format.

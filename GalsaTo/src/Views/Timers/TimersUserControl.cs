@@ -117,10 +117,11 @@ namespace GalsaTo.Views.Timers
             var stringBuilder = new StringBuilder();
 
             // Day and month may have one or two digits, e.g. "5/3-24" matches "d/M-yy" and gives 5
-            // March 2024.
+            // March 2024. The invariant culture keeps "/" a slash, whatever the current culture's
+            // date separator.
             string[] formats = { "dd/MM-yy", "d/MM-yy", "dd/M-yy", "d/M-yy" };
 
-            if (!DateTime.TryParseExact(time.Trim(), formats, null, DateTimeStyles.None, out var validDate))
+            if (!DateTime.TryParseExact(time.Trim(), formats, CultureInfo.InvariantCulture, DateTimeStyles.None, out var validDate))
             {
                 return "N/A";
             }
